@@ -32,8 +32,6 @@ namespace NorveNex
         private string combstring = string.Empty;
 
         private bool flag = true;
-        private int passcount;
-        private int failcount;
         private bool excelSave;
         private string FilePath = System.Configuration.ConfigurationSettings.AppSettings["FilePath"];
         private string PopUsername = ConfigurationSettings.AppSettings["POP3Username"];
@@ -42,8 +40,6 @@ namespace NorveNex
         private string applicationPath = string.Empty;
         private string executableName = Application.ExecutablePath;
         private IContainer components;
-        private string processComleate, ProcessFail;
-        private int counter;
         private int countmails;
         private string cattype = string.Empty;
         private Thread HtmlParsing;

@@ -21,16 +21,6 @@ namespace NorveNex
 		{
 		}
 
-		private static string AttachmentLeafName(string name)
-		{
-			if (name == null)
-			{
-				return name;
-			}
-			int cut = name.LastIndexOfAny(new char[] { '\\', '/', ':' });
-			return cut >= 0 ? name.Substring(cut + 1) : name;
-		}
-
 		private void MainformEnable()
 		{
 			string check = ConfigurationSettings.AppSettings["check"].ToString();

@@ -8,6 +8,7 @@ using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using System.Net.Sockets;
 using NorveNex;
+using NorveNex.Utility;
 using Chilkat;
 using System.Configuration;
 using System.Runtime;

@@ -1,0 +1,19 @@
+using System.Data.Odbc;
+
+namespace Talnolincore
+{
+    /// <summary>
+    /// The "ODBC" output option, over Odbc.
+    /// </summary>
+    public class OdbcDatabase : DatabaseControl
+    {
+        public OdbcDatabase() : base(OdbcFactory.Instance)
+        {
+        }
+
+        public void ODBCCareateIndex(string key)
+        {
+            CreateIndex(key);
+        }
+    }
+}

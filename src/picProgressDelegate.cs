@@ -1,0 +1,4 @@
+namespace NorveNex
+{
+    public delegate void picProgressDelegate(bool visual);
+}
