@@ -709,6 +709,7 @@ namespace NorveNex
             this.txtFolderName.ReadOnly = true;
             this.txtFolderName.Size = new System.Drawing.Size(243, 20);
             this.txtFolderName.TabIndex = 1;
+            this.txtFolderName.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtFolderName_KeyPress);
             // 
             // lbldirectory
             // 
@@ -1211,6 +1212,7 @@ namespace NorveNex
             this.chkskillSegrigation.TabIndex = 75;
             this.chkskillSegrigation.Text = "Skill Segregation";
             this.chkskillSegrigation.UseVisualStyleBackColor = true;
+            this.chkskillSegrigation.CheckedChanged += new System.EventHandler(this.chkskillSegration_CheckedChanged);
             // 
             // chkGapPeriod
             // 
@@ -1225,6 +1227,7 @@ namespace NorveNex
             this.chkGapPeriod.TabIndex = 71;
             this.chkGapPeriod.Text = "&Gap Period";
             this.chkGapPeriod.UseVisualStyleBackColor = true;
+            this.chkGapPeriod.CheckedChanged += new System.EventHandler(this.chkGapPeriod_CheckedChanged);
             // 
             // cmbGapPeriod
             // 
@@ -1249,6 +1252,7 @@ namespace NorveNex
             this.chkTotalExperience.TabIndex = 69;
             this.chkTotalExperience.Text = "&Total Exp.";
             this.chkTotalExperience.UseVisualStyleBackColor = true;
+            this.chkTotalExperience.CheckedChanged += new System.EventHandler(this.chkTotalExperience_CheckedChanged);
             // 
             // cmbTotalExperience
             // 
@@ -1283,6 +1287,7 @@ namespace NorveNex
             this.chkLanguages.TabIndex = 67;
             this.chkLanguages.Text = "&Languages";
             this.chkLanguages.UseVisualStyleBackColor = true;
+            this.chkLanguages.CheckedChanged += new System.EventHandler(this.chkLanguages_CheckedChanged);
             // 
             // cmbMobileNo
             // 
@@ -1307,6 +1312,7 @@ namespace NorveNex
             this.chkMobileNo.TabIndex = 65;
             this.chkMobileNo.Text = "Mobile No";
             this.chkMobileNo.UseVisualStyleBackColor = true;
+            this.chkMobileNo.CheckedChanged += new System.EventHandler(this.chkMobileNo_CheckedChanged);
             // 
             // cmbAchivements
             // 
@@ -1331,6 +1337,7 @@ namespace NorveNex
             this.chkAchivements.TabIndex = 63;
             this.chkAchivements.Text = "&Achievements";
             this.chkAchivements.UseVisualStyleBackColor = true;
+            this.chkAchivements.CheckedChanged += new System.EventHandler(this.chkAchivements_CheckedChanged);
             // 
             // cmbObjectives
             // 
@@ -1355,6 +1362,7 @@ namespace NorveNex
             this.chkObjectives.TabIndex = 61;
             this.chkObjectives.Text = "&Objectives";
             this.chkObjectives.UseVisualStyleBackColor = true;
+            this.chkObjectives.CheckedChanged += new System.EventHandler(this.chkObjectives_CheckedChanged);
             // 
             // cmbReferance
             // 
@@ -1379,6 +1387,7 @@ namespace NorveNex
             this.chkReferance.TabIndex = 59;
             this.chkReferance.Text = "&References ";
             this.chkReferance.UseVisualStyleBackColor = true;
+            this.chkReferance.CheckedChanged += new System.EventHandler(this.chkReferance_CheckedChanged);
             // 
             // cmbDlLicenseNo
             // 
@@ -1403,6 +1412,7 @@ namespace NorveNex
             this.chkDlLicenseNo.TabIndex = 57;
             this.chkDlLicenseNo.Text = "Dl. License No.";
             this.chkDlLicenseNo.UseVisualStyleBackColor = true;
+            this.chkDlLicenseNo.CheckedChanged += new System.EventHandler(this.chkDlLicenseNo_CheckedChanged);
             // 
             // cmbFaxNo
             // 
@@ -1427,6 +1437,7 @@ namespace NorveNex
             this.chkFaxNo.TabIndex = 55;
             this.chkFaxNo.Text = "Fax No";
             this.chkFaxNo.UseVisualStyleBackColor = true;
+            this.chkFaxNo.CheckedChanged += new System.EventHandler(this.chkFaxNo_CheckedChanged);
             // 
             // cmbMotherName
             // 
@@ -1451,6 +1462,7 @@ namespace NorveNex
             this.chkMotherName.TabIndex = 53;
             this.chkMotherName.Text = "&Mother\'s Name";
             this.chkMotherName.UseVisualStyleBackColor = true;
+            this.chkMotherName.CheckedChanged += new System.EventHandler(this.chkMotherName_CheckedChanged);
             // 
             // cmbHobbies
             // 
@@ -1475,6 +1487,7 @@ namespace NorveNex
             this.chkHobbies.TabIndex = 51;
             this.chkHobbies.Text = "&Hobbies";
             this.chkHobbies.UseVisualStyleBackColor = true;
+            this.chkHobbies.CheckedChanged += new System.EventHandler(this.chkHobbies_CheckedChanged);
             // 
             // cmbJobProfile
             // 
@@ -1499,6 +1512,7 @@ namespace NorveNex
             this.chkJobProfiles.TabIndex = 47;
             this.chkJobProfiles.Text = "Job Profile";
             this.chkJobProfiles.UseVisualStyleBackColor = true;
+            this.chkJobProfiles.CheckedChanged += new System.EventHandler(this.chkJobProfiles_CheckedChanged);
             // 
             // cmbCurrentEmployer
             // 
@@ -1523,6 +1537,7 @@ namespace NorveNex
             this.chkCurrentEmployer.TabIndex = 45;
             this.chkCurrentEmployer.Text = "&Current Employer";
             this.chkCurrentEmployer.UseVisualStyleBackColor = true;
+            this.chkCurrentEmployer.CheckedChanged += new System.EventHandler(this.chkCurrentEmployer_CheckedChanged);
             // 
             // chkNationality
             // 
@@ -1537,6 +1552,7 @@ namespace NorveNex
             this.chkNationality.TabIndex = 9;
             this.chkNationality.Text = "&Nationality";
             this.chkNationality.UseVisualStyleBackColor = true;
+            this.chkNationality.CheckedChanged += new System.EventHandler(this.chkNatility_CheckedChanged);
             // 
             // cmbExpectedSalary
             // 
@@ -1561,6 +1577,7 @@ namespace NorveNex
             this.chkExpectedSalary.TabIndex = 0;
             this.chkExpectedSalary.Text = "&Expected Salary";
             this.chkExpectedSalary.UseVisualStyleBackColor = true;
+            this.chkExpectedSalary.CheckedChanged += new System.EventHandler(this.chkExpectedSalary_CheckedChanged);
             // 
             // cmbCurrentSalary
             // 
@@ -1595,6 +1612,7 @@ namespace NorveNex
             this.chkDateOfBirth.TabIndex = 17;
             this.chkDateOfBirth.Text = "Date of Birth";
             this.chkDateOfBirth.UseVisualStyleBackColor = true;
+            this.chkDateOfBirth.CheckedChanged += new System.EventHandler(this.chkDateOfBirth_CheckedChanged);
             // 
             // chkcurrentSalary
             // 
@@ -1609,6 +1627,7 @@ namespace NorveNex
             this.chkcurrentSalary.TabIndex = 49;
             this.chkcurrentSalary.Text = "Current Salary";
             this.chkcurrentSalary.UseVisualStyleBackColor = true;
+            this.chkcurrentSalary.CheckedChanged += new System.EventHandler(this.chkcurrentSalary_CheckedChanged);
             // 
             // cmbPassportNo
             // 
@@ -1633,6 +1652,7 @@ namespace NorveNex
             this.chkPassportNo.TabIndex = 15;
             this.chkPassportNo.Text = "&Passport No";
             this.chkPassportNo.UseVisualStyleBackColor = true;
+            this.chkPassportNo.CheckedChanged += new System.EventHandler(this.chkPassportNo_CheckedChanged);
             // 
             // cmbMaritalStatus
             // 
@@ -1657,6 +1677,7 @@ namespace NorveNex
             this.chkMaritalStatus.TabIndex = 13;
             this.chkMaritalStatus.Text = "Marital Status";
             this.chkMaritalStatus.UseVisualStyleBackColor = true;
+            this.chkMaritalStatus.CheckedChanged += new System.EventHandler(this.chkMaritalStatus_CheckedChanged);
             // 
             // cmbGender
             // 
@@ -1681,6 +1702,7 @@ namespace NorveNex
             this.chkGender.TabIndex = 11;
             this.chkGender.Text = "Gender";
             this.chkGender.UseVisualStyleBackColor = true;
+            this.chkGender.CheckedChanged += new System.EventHandler(this.chkGender_CheckedChanged);
             // 
             // cmbNationality
             // 
@@ -1715,6 +1737,7 @@ namespace NorveNex
             this.chkFatherNmae.TabIndex = 7;
             this.chkFatherNmae.Text = "&Father\'s Name";
             this.chkFatherNmae.UseVisualStyleBackColor = true;
+            this.chkFatherNmae.CheckedChanged += new System.EventHandler(this.chkFatherNmae_CheckedChanged);
             // 
             // cmbMiddleName
             // 
@@ -1739,6 +1762,7 @@ namespace NorveNex
             this.chkMiddleName.TabIndex = 3;
             this.chkMiddleName.Text = "&Middle Name";
             this.chkMiddleName.UseVisualStyleBackColor = true;
+            this.chkMiddleName.CheckedChanged += new System.EventHandler(this.chkMiddleName_CheckedChanged);
             // 
             // chkDetailResume
             // 
@@ -1753,6 +1777,7 @@ namespace NorveNex
             this.chkDetailResume.TabIndex = 43;
             this.chkDetailResume.Text = "&Detail Resume";
             this.chkDetailResume.UseVisualStyleBackColor = true;
+            this.chkDetailResume.CheckedChanged += new System.EventHandler(this.chkDetailResume_CheckedChanged);
             // 
             // label18
             // 
@@ -1778,6 +1803,7 @@ namespace NorveNex
             this.chkExperience.TabIndex = 37;
             this.chkExperience.Text = "&Experience";
             this.chkExperience.UseVisualStyleBackColor = true;
+            this.chkExperience.CheckedChanged += new System.EventHandler(this.chkExperience_CheckedChanged);
             // 
             // label8
             // 
@@ -1803,6 +1829,7 @@ namespace NorveNex
             this.chkQualification.TabIndex = 35;
             this.chkQualification.Text = "&Qualification";
             this.chkQualification.UseVisualStyleBackColor = true;
+            this.chkQualification.CheckedChanged += new System.EventHandler(this.chkQualification_CheckedChanged);
             // 
             // lbltablefileds
             // 
@@ -1828,6 +1855,7 @@ namespace NorveNex
             this.chkSkills.TabIndex = 33;
             this.chkSkills.Text = "&Skills";
             this.chkSkills.UseVisualStyleBackColor = true;
+            this.chkSkills.CheckedChanged += new System.EventHandler(this.chkSkills_CheckedChanged);
             // 
             // chkFirstName
             // 
@@ -1842,6 +1870,7 @@ namespace NorveNex
             this.chkFirstName.TabIndex = 1;
             this.chkFirstName.Text = "&First Name";
             this.chkFirstName.UseVisualStyleBackColor = true;
+            this.chkFirstName.CheckedChanged += new System.EventHandler(this.chkFirstName_CheckedChanged);
             // 
             // chkCategory
             // 
@@ -1856,6 +1885,7 @@ namespace NorveNex
             this.chkCategory.TabIndex = 31;
             this.chkCategory.Text = "&Category";
             this.chkCategory.UseVisualStyleBackColor = true;
+            this.chkCategory.CheckedChanged += new System.EventHandler(this.chkCategory_CheckedChanged);
             // 
             // cmbCategory
             // 
@@ -1890,6 +1920,7 @@ namespace NorveNex
             this.chkZipCode.TabIndex = 29;
             this.chkZipCode.Text = "&Zip Code";
             this.chkZipCode.UseVisualStyleBackColor = true;
+            this.chkZipCode.CheckedChanged += new System.EventHandler(this.chkZipCode_CheckedChanged);
             // 
             // cmbPhone
             // 
@@ -1914,6 +1945,7 @@ namespace NorveNex
             this.chkState.TabIndex = 27;
             this.chkState.Text = "&State";
             this.chkState.UseVisualStyleBackColor = true;
+            this.chkState.CheckedChanged += new System.EventHandler(this.chkState_CheckedChanged);
             // 
             // cmbLastName
             // 
@@ -1938,6 +1970,7 @@ namespace NorveNex
             this.chkCity.TabIndex = 25;
             this.chkCity.Text = "&City";
             this.chkCity.UseVisualStyleBackColor = true;
+            this.chkCity.CheckedChanged += new System.EventHandler(this.chkCity_CheckedChanged);
             // 
             // cmbAddress
             // 
@@ -1962,6 +1995,7 @@ namespace NorveNex
             this.chkAddress.TabIndex = 23;
             this.chkAddress.Text = "&Address";
             this.chkAddress.UseVisualStyleBackColor = true;
+            this.chkAddress.CheckedChanged += new System.EventHandler(this.chkAddress_CheckedChanged);
             // 
             // cmbCity
             // 
@@ -1986,6 +2020,7 @@ namespace NorveNex
             this.chkPHone.TabIndex = 21;
             this.chkPHone.Text = "p&Hone";
             this.chkPHone.UseVisualStyleBackColor = true;
+            this.chkPHone.CheckedChanged += new System.EventHandler(this.chkPHone_CheckedChanged);
             // 
             // cmbFirstName
             // 
@@ -2010,6 +2045,7 @@ namespace NorveNex
             this.chkEMail.TabIndex = 19;
             this.chkEMail.Text = "&EMail";
             this.chkEMail.UseVisualStyleBackColor = true;
+            this.chkEMail.CheckedChanged += new System.EventHandler(this.chkEMail_CheckedChanged);
             // 
             // cmbState
             // 
@@ -2034,6 +2070,7 @@ namespace NorveNex
             this.chkLastName.TabIndex = 5;
             this.chkLastName.Text = "&Last Name";
             this.chkLastName.UseVisualStyleBackColor = true;
+            this.chkLastName.CheckedChanged += new System.EventHandler(this.chkLastName_CheckedChanged);
             // 
             // cmbZipCode
             // 
@@ -2148,6 +2185,7 @@ namespace NorveNex
             this.chkDuplicate.Tag = "";
             this.chkDuplicate.Text = "Stop Duplicate Resume";
             this.chkDuplicate.UseVisualStyleBackColor = true;
+            this.chkDuplicate.CheckedChanged += new System.EventHandler(this.chkDuplicate_CheckedChanged);
             // 
             // groupBox3
             // 

@@ -475,6 +475,30 @@ namespace NorveNex
 
                             xmlwritertoxmlDoc(trainreturn, filext, servertype);
 
+                            parsedResumeTable = new DataTable("ResumeParserData");
+                            datatableColumn();
+                            DataRow parsedRow = parsedResumeTable.NewRow();
+                            parsedRow["FileName"] = _fileinfo.FullName;
+                            DataSet parsedData = new DataSet();
+                            try
+                            {
+                                parsedData.ReadXml(new StringReader(trainreturn));
+                            }
+                            catch
+                            {
+                            }
+                            if (parsedData.Tables.Contains("ResumeParserData"))
+                            {
+                                foreach (DataColumn parsedColumn in parsedData.Tables["ResumeParserData"].Columns)
+                                {
+                                    if (parsedResumeTable.Columns.Contains(parsedColumn.ColumnName))
+                                        parsedRow[parsedColumn.ColumnName] = parsedData.Tables["ResumeParserData"].Rows[0][parsedColumn];
+                                }
+                            }
+                            parsedResumeTable.Rows.Add(parsedRow);
+                            cattype = parsedRow["Category"].ToString();
+                            WriteResumeData.ResumeTable = parsedResumeTable;
+
 
 
                             lblfilename.Text = "Processing Files Name  : " + _fileinfo.FullName;
@@ -840,9 +864,9 @@ namespace NorveNex
             
 
             string statussuccess = config.AppSettings.Settings["status"].Value;
-            if (tempPathMove.IndexOf("\\") > 0)
+            if (tempPathMove.IndexOf(Path.DirectorySeparatorChar) > 0)
             {
-                tempPathMove = tempPathMove.Substring(0, tempPathMove.LastIndexOf("\\"));
+                tempPathMove = tempPathMove.Substring(0, tempPathMove.LastIndexOf(Path.DirectorySeparatorChar));
             }
             else
             {
@@ -854,7 +878,7 @@ namespace NorveNex
                 
                 str = processComleate + "\\" + tempPathMove;               
                 FolderSperation(str);
-                Finalpath = str + path.Substring(path.LastIndexOf("\\"), path.Length - path.LastIndexOf("\\"));
+                Finalpath = str + path.Substring(path.LastIndexOf(Path.DirectorySeparatorChar), path.Length - path.LastIndexOf(Path.DirectorySeparatorChar));
                 FileWrte(path, Finalpath);
             }
 
@@ -863,7 +887,7 @@ namespace NorveNex
                
                 str = ProcessFail + "\\" + tempPathMove;                
                 FolderSperation(str);
-                Finalpath = str + path.Substring(path.LastIndexOf("\\"), path.Length - path.LastIndexOf("\\"));
+                Finalpath = str + path.Substring(path.LastIndexOf(Path.DirectorySeparatorChar), path.Length - path.LastIndexOf(Path.DirectorySeparatorChar));
                 FileWrte(path, Finalpath);
             }
 
@@ -883,7 +907,8 @@ namespace NorveNex
         {
 
             string actualTrgPath = targetedFolder;
-            string strassuborfolder = actualTrgPath.Substring(3, actualTrgPath.Length - 3);
+            string root = Path.GetPathRoot(actualTrgPath);
+            string strassuborfolder = actualTrgPath.Substring(root.Length, actualTrgPath.Length - root.Length);
             string str = string.Empty;
             ArrayList subfolder = new ArrayList();
             foreach (char ch in actualTrgPath)
@@ -902,7 +927,7 @@ namespace NorveNex
                     strassuborfolder = strassuborfolder.Substring(varint, length);
                 }
             }
-            string varpath = targetedFolder.Substring(0, 2);
+            string varpath = root.TrimEnd('\\', '/');
 
             foreach (string str1 in subfolder)
             {
