@@ -485,6 +485,7 @@ namespace NorveNex
                         }
                     }
                 }
+                webResp.Close();
                 return parsedResume;
             }
             catch (Exception ex)

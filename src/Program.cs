@@ -13,6 +13,7 @@ namespace NorveNex
         [STAThread]
         static void Main()
         {
+            MonoConfigRefresh.Install();
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             if (IsApplicationAlreadyRunning())

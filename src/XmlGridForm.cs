@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace NorveNex
@@ -46,6 +47,13 @@ namespace NorveNex
         {
             grid.EndEdit();
             BindingContext[grid.DataSource].EndCurrentEdit();
+            foreach (DataRow row in rows.Tables[0].Select())
+            {
+                if (row.ItemArray.All(value => value.ToString() == ""))
+                {
+                    row.Delete();
+                }
+            }
             rows.WriteXml(fileName);
             DialogResult = DialogResult.OK;
         }

@@ -106,12 +106,22 @@ namespace NorveNex.Tests
 
         public static T Field<T>(object target, string name)
         {
-            return (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(target);
+            return (T)FieldOf(target, name).GetValue(target);
         }
 
         protected static void SetField(object target, string name, object value)
         {
-            target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).SetValue(target, value);
+            FieldOf(target, name).SetValue(target, value);
+        }
+
+        private static FieldInfo FieldOf(object target, string name)
+        {
+            Type type = target.GetType();
+            while (type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public) == null)
+            {
+                type = type.BaseType;
+            }
+            return type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
         }
 
         protected static object Call(object target, string name, params object[] args)
@@ -180,7 +190,7 @@ namespace NorveNex.Tests
 
         /// <summary>
         /// Runs this exe as the program (--child, see Program) with the given controls set and button clicked,
-        /// for code that ends in Environment.Exit; gives back what it printed and its message boxes.
+        /// for code that ends the program; gives back what it printed and its message boxes.
         /// </summary>
         protected static List<string> RunChild(string button, params string[] controls)
         {
@@ -188,13 +198,21 @@ namespace NorveNex.Tests
             start.Arguments = string.Join(" ", new[] { Application.ExecutablePath, "--child", button }.Concat(controls).Select(a => "\"" + a + "\""));
             start.UseShellExecute = false;
             start.RedirectStandardOutput = true;
+            List<string> printed = new List<string>();
             using (Process child = Process.Start(start))
             {
-                string output = child.StandardOutput.ReadToEnd();
-                Assert.True(child.WaitForExit(120000), "the program did not end");
-                ConfigurationManager.RefreshSection("appSettings");
-                return output.Split('\n').Select(line => line.TrimEnd('\r')).ToList();
+                child.OutputDataReceived += (sender, e) => { lock (printed) printed.Add(e.Data); };
+                child.BeginOutputReadLine();
+                if (!child.WaitForExit(60000))
+                {
+                    child.Kill();
+                    Assert.True(false, "the program did not end: " + string.Join(" | ", printed));
+                }
+                child.WaitForExit();
             }
+            ConfigurationManager.RefreshSection("appSettings");
+            Assert.DoesNotContain(printed, line => line != null && line.StartsWith("Exception: "));
+            return printed;
         }
 
         protected static MimeMessage Mail(string subject, params string[] attachments)

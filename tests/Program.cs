@@ -13,6 +13,7 @@ namespace NorveNex.Tests
         [STAThread]
         public static int Main(string[] args)
         {
+            MonoConfigRefresh.Install();
             if (args.Length > 0 && args[0] == "--child")
             {
                 return RunChild(args);
@@ -28,6 +29,10 @@ namespace NorveNex.Tests
                     Console.WriteLine("FAILED " + info.TestDisplayName + ": " + info.ExceptionMessage + Environment.NewLine + info.ExceptionStackTrace);
                 };
                 runner.OnExecutionComplete = info => finished.Set();
+                if (args.Length > 0)
+                {
+                    runner.TestCaseFilter = test => test.DisplayName.Contains(args[0]);
+                }
                 runner.Start(parallel: false);
                 finished.WaitOne();
                 while (runner.Status != AssemblyRunnerStatus.Idle)
@@ -41,28 +46,42 @@ namespace NorveNex.Tests
         }
 
         // The program's start as Program.Main makes it (without its one-instance check, which would see
-        // the parent test run), then the given controls set and the given button clicked, as a user does.
-        // Args: --child BUTTON|- [control=value ...]; message boxes are printed and closed.
+        // the parent test run), then the given controls set and the given button clicked, as a user does;
+        // the program has to end by itself. Args: --child BUTTON|- [control=value ...]; message boxes are
+        // printed and closed. BUTTON+LATER clicks LATER as soon as it shows, while BUTTON's work runs.
         private static int RunChild(string[] args)
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            Application.ThreadException += (sender, e) =>
+            {
+                Console.WriteLine("Exception: " + e.Exception);
+                Environment.Exit(1);
+            };
             FrmMain form = new FrmMain();
             Harness.CloseMessageBoxes(text => Console.WriteLine("MessageBox: " + text));
-            form.Shown += (sender, e) =>
+            form.Shown += (sender, e) => form.BeginInvoke((Action)(() =>
             {
+                if (args[1] == "-")
+                {
+                    return;
+                }
                 for (int i = 2; i < args.Length; i++)
                 {
                     string[] assignment = args[i].Split(new[] { '=' }, 2);
                     Harness.SetControl(form, assignment[0], assignment[1]);
                 }
-                if (args[1] != "-")
+                string[] buttons = args[1].Split('+');
+                if (buttons.Length > 1)
                 {
-                    Harness.Field<Button>(form, args[1]).PerformClick();
+                    System.Windows.Forms.Timer later = new System.Windows.Forms.Timer();
+                    later.Interval = 50;
+                    later.Tick += (tick, again) => Harness.Field<Button>(form, buttons[1]).PerformClick();
+                    later.Start();
                 }
+                Harness.Field<Button>(form, buttons[0]).PerformClick();
                 Console.WriteLine("Returned");
-                form.Close();
-            };
+            }));
             Application.Run(form);
             return 0;
         }

@@ -67,7 +67,7 @@ namespace NorveNex
 			data.ReadXml(strmXml);
 			DataTable table2 = new DataTable();
 
-			if (data.Tables[0].ToString() != "error")
+			if (data.Tables.Count > 0 && data.Tables[0].ToString() != "error")
 			{
 				if (data.Tables["ResumeParserData"].Columns[0].ColumnName.ToUpper() != "ERROR")
 				{
@@ -161,7 +161,7 @@ namespace NorveNex
 					}
 				}
 
-				return true;
+				return data.Tables["ResumeParserData"].Columns[0].ColumnName.ToUpper() != "ERROR";
 			}
 			else
 			{

@@ -1,4 +1,6 @@
 using System;
+using System.Configuration;
+using System.Net.Configuration;
 using System.Net.Mail;
 
 namespace NorveNex.Utility
@@ -34,6 +36,9 @@ namespace NorveNex.Utility
                     }
                     mail.Subject = Subject;
                     mail.Body = Body;
+                    SmtpSection smtp = (SmtpSection)ConfigurationManager.GetSection("system.net/mailSettings/smtp");
+                    client.DeliveryMethod = smtp.DeliveryMethod;
+                    client.PickupDirectoryLocation = smtp.SpecifiedPickupDirectory.PickupDirectoryLocation;
                     client.EnableSsl = enableSsl;
                     client.Send(mail);
                 }
