@@ -33,10 +33,6 @@ namespace NorveNex.Tests
         protected Harness()
         {
             RestorePristineFiles();
-            foreach (string log in Logs)
-            {
-                File.Delete(Path.Combine(ExeDir, log));
-            }
             FrmMain.counter = 0;
             FrmMain.passcount = 0;
             FrmMain.failcount = 0;
@@ -62,6 +58,10 @@ namespace NorveNex.Tests
             foreach (string file in ProgramFiles)
             {
                 File.Copy(Path.Combine(ExeDir, "pristine", file), Path.Combine(ExeDir, file), true);
+            }
+            foreach (string log in Logs)
+            {
+                File.Delete(Path.Combine(ExeDir, log));
             }
             ConfigurationManager.RefreshSection("appSettings");
         }
@@ -209,6 +209,7 @@ namespace NorveNex.Tests
                     Assert.True(false, "the program did not end: " + string.Join(" | ", printed));
                 }
                 child.WaitForExit();
+                Assert.Equal(0, child.ExitCode);
             }
             ConfigurationManager.RefreshSection("appSettings");
             Assert.DoesNotContain(printed, line => line != null && line.StartsWith("Exception: "));

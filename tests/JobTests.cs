@@ -72,10 +72,11 @@ namespace NorveNex.Tests
         [InlineData("no key", "Please fill the crendential information for demo run first")]
         [InlineData("no country", "Please fill the crendential information for demo run first")]
         [InlineData("database output", "You can Generate only CSV or Xml File in Demo version")]
+        [InlineData("no move folder", "Please select the path to store process resumes")]
         public void Job04_StartProcessingRefusesToRunWithout(string missing, string message)
         {
             Set("radiodirectory", "ok", "browsedirectory", missing == "no input folder" ? "" : Folder("a.txt"),
-                "ServerName", missing == "no output file" ? "" : Path.Combine(Temp, "resumes.csv"));
+                "ServerName", missing == "no output file" ? "" : Path.Combine(Temp, "resumes.csv"), "chkmovfol", missing == "no move folder" ? "ok" : "");
             FrmMain form = Start();
             SetControl(form, "txtdemokey", missing == "no key" ? "" : "demo");
             SetControl(form, "cmbcountry", missing == "no country" ? "" : "India");

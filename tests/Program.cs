@@ -60,30 +60,31 @@ namespace NorveNex.Tests
             };
             FrmMain form = new FrmMain();
             Harness.CloseMessageBoxes(text => Console.WriteLine("MessageBox: " + text));
-            form.Shown += (sender, e) => form.BeginInvoke((Action)(() =>
+            if (args[1] != "-")
             {
-                if (args[1] == "-")
-                {
-                    return;
-                }
-                for (int i = 2; i < args.Length; i++)
-                {
-                    string[] assignment = args[i].Split(new[] { '=' }, 2);
-                    Harness.SetControl(form, assignment[0], assignment[1]);
-                }
-                string[] buttons = args[1].Split('+');
-                if (buttons.Length > 1)
-                {
-                    System.Windows.Forms.Timer later = new System.Windows.Forms.Timer();
-                    later.Interval = 50;
-                    later.Tick += (tick, again) => Harness.Field<Button>(form, buttons[1]).PerformClick();
-                    later.Start();
-                }
-                Harness.Field<Button>(form, buttons[0]).PerformClick();
-                Console.WriteLine("Returned");
-            }));
+                form.Shown += (sender, e) => form.BeginInvoke((Action)(() => Click(form, args)));
+            }
             Application.Run(form);
             return 0;
+        }
+
+        private static void Click(FrmMain form, string[] args)
+        {
+            for (int i = 2; i < args.Length; i++)
+            {
+                string[] assignment = args[i].Split(new[] { '=' }, 2);
+                Harness.SetControl(form, assignment[0], assignment[1]);
+            }
+            string[] buttons = args[1].Split('+');
+            if (buttons.Length > 1)
+            {
+                System.Windows.Forms.Timer later = new System.Windows.Forms.Timer();
+                later.Interval = 50;
+                later.Tick += (sender, e) => Harness.Field<Button>(form, buttons[1]).PerformClick();
+                later.Start();
+            }
+            Harness.Field<Button>(form, buttons[0]).PerformClick();
+            Console.WriteLine("Returned");
         }
     }
 }
