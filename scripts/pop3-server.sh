@@ -10,6 +10,7 @@ case $1 in
 start)
     mkdir -p "$dir/run" "$dir/mail"
     touch "$dir/passwd"
+    chmod 755 "$dir"
     cat > "$dir/dovecot.conf" <<CONF
 protocols = pop3
 listen = 127.0.0.1
