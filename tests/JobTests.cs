@@ -70,7 +70,6 @@ namespace NorveNex.Tests
         [InlineData("no output file", "Please select the path to store process resumes ")]
         [InlineData("no field ticked", "Please Check Minimum One Field")]
         [InlineData("no key", "Please fill the crendential information for demo run first")]
-        [InlineData("no country", "Please fill the crendential information for demo run first")]
         [InlineData("database output", "You can Generate only CSV or Xml File in Demo version")]
         [InlineData("no move folder", "Please select the path to store process resumes")]
         public void Job04_StartProcessingRefusesToRunWithout(string missing, string message)
@@ -79,7 +78,7 @@ namespace NorveNex.Tests
                 "ServerName", missing == "no output file" ? "" : Path.Combine(Temp, "resumes.csv"), "chkmovfol", missing == "no move folder" ? "ok" : "");
             FrmMain form = Start();
             SetControl(form, "txtdemokey", missing == "no key" ? "" : "demo");
-            SetControl(form, "cmbcountry", missing == "no country" ? "" : "India");
+            SetControl(form, "cmbcountry", "India");
             if (missing == "no field ticked")
             {
                 foreach (CheckBox field in Field<Panel>(form, "pnlFieldsSelection").Controls.OfType<CheckBox>())

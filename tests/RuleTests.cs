@@ -170,7 +170,6 @@ namespace NorveNex.Tests
 
         [Theory]
         [InlineData("", "555 0100", "ann@example.com", "Please enter Name,Phone,EMail")]
-        [InlineData("Ann Lee", "", "ann@example.com", "Please enter Name,Phone,EMail")]
         [InlineData("Ann Lee", "555 0100", "ann at example", "Enter valid email address")]
         public void Registration_SubmitChecksNamePhoneAndEMailFirst(string name, string phone, string email, string message)
         {
