@@ -32,7 +32,14 @@ namespace NorveNex
             Size = new System.Drawing.Size(640, 360);
             StartPosition = FormStartPosition.CenterParent;
             grid.Dock = DockStyle.Fill;
-            grid.DataSource = table;
+            foreach (DataColumn column in table.Columns)
+            {
+                grid.Columns.Add(column.ColumnName, column.ColumnName);
+            }
+            foreach (DataRow row in table.Rows)
+            {
+                grid.Rows.Add(row.ItemArray);
+            }
             btnSave.Text = "Save";
             btnSave.Dock = DockStyle.Bottom;
             btnSave.Click += new EventHandler(btnSave_Click);
@@ -43,12 +50,13 @@ namespace NorveNex
         private void btnSave_Click(object sender, EventArgs e)
         {
             grid.EndEdit();
-            BindingContext[grid.DataSource].EndCurrentEdit();
-            foreach (DataRow row in rows.Tables[0].Select())
+            rows.Tables[0].Rows.Clear();
+            foreach (DataGridViewRow row in grid.Rows)
             {
-                if (row.ItemArray.All(value => value.ToString() == ""))
+                object[] values = row.Cells.Cast<DataGridViewCell>().Select(cell => cell.Value).ToArray();
+                if (!row.IsNewRow && values.Any(value => Convert.ToString(value) != ""))
                 {
-                    row.Delete();
+                    rows.Tables[0].Rows.Add(values);
                 }
             }
             rows.WriteXml(fileName);

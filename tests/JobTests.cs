@@ -165,50 +165,62 @@ namespace NorveNex.Tests
         [Fact]
         public void Job09_EMailListDialogSavesAServerToMultiEmailXmlAndShowsItAgain()
         {
+            File.WriteAllText(Path.Combine(ExeDir, "MultiEmail.xml"), "<MultiEmail><Server><ServerNoCount>1</ServerNoCount><Pop3Server>mail1</Pop3Server></Server>"
+                + "<Server><ServerNoCount>2</ServerNoCount><Pop3Server>mail2</Pop3Server></Server></MultiEmail>");
             FrmMain form = Start();
             SetControl(form, "rbtnpop", "True");
-            OnDialog = dialog =>
-            {
-                ((DataTable)Field<DataGridView>(dialog, "grid").DataSource).Rows.Add("1", "localhost", "hr", "secret", "False", "110", "False", "True");
-                Field<Button>(dialog, "btnSave").PerformClick();
-            };
+            OnDialog = dialog => TypeIntoNewRowAndSave(dialog, "ServerNoCount", "3");
             Field<Button>(form, "btnserveremailinof").PerformClick();
 
             DataSet saved = new DataSet();
             saved.ReadXml(Path.Combine(ExeDir, "MultiEmail.xml"));
-            Assert.Equal("localhost", saved.Tables[0].Rows.Cast<DataRow>().Single()["Pop3Server"]);
-            int shown = -1;
+            Assert.Equal(new[] { "1", "2", "3" }, saved.Tables[0].Rows.Cast<DataRow>().Select(row => row["ServerNoCount"].ToString()));
+            List<string> shown = null;
             OnDialog = dialog =>
             {
-                shown = ((DataTable)Field<DataGridView>(dialog, "grid").DataSource).Rows.Count;
+                shown = ShownColumn(dialog, "ServerNoCount");
                 dialog.Close();
             };
             Field<Button>(form, "btnserveremailinof").PerformClick();
-            Assert.Equal(1, shown);
+            Assert.Equal(new[] { "1", "2", "3" }, shown);
         }
 
         [Fact]
         public void Job10_CategoryDefineDialogSavesACategoryToCategoryListXmlAndShowsItAgain()
         {
             FrmMain form = Start();
-            OnDialog = dialog =>
-            {
-                ((DataTable)Field<DataGridView>(dialog, "grid").DataSource).Rows.Add("Nursing");
-                Field<Button>(dialog, "btnSave").PerformClick();
-            };
+            OnDialog = dialog => TypeIntoNewRowAndSave(dialog, "CategoryName", "Nursing");
             Call(form, "btnCategoryDefine_Click", null, System.EventArgs.Empty);
 
             DataSet saved = new DataSet();
             saved.ReadXml(Path.Combine(ExeDir, "CategoryList.xml"));
-            Assert.Equal("Nursing", saved.Tables[0].Rows.Cast<DataRow>().Last()["CategoryName"]);
+            Assert.Equal(new[] { "Accounts", "Engineering", "Information Technology", "Sales", "Nursing" }, saved.Tables[0].Rows.Cast<DataRow>().Select(row => row["CategoryName"].ToString()));
             List<string> shown = null;
             OnDialog = dialog =>
             {
-                shown = ((DataTable)Field<DataGridView>(dialog, "grid").DataSource).Rows.Cast<DataRow>().Select(row => row["CategoryName"].ToString()).ToList();
+                shown = ShownColumn(dialog, "CategoryName");
                 dialog.Close();
             };
             Call(form, "btnCategoryDefine_Click", null, System.EventArgs.Empty);
             Assert.Contains("Nursing", shown);
+        }
+
+        /// <summary>As a user does: the new row's cell made current, its text typed, then Save clicked (the grid loses focus to it).</summary>
+        private static void TypeIntoNewRowAndSave(Form dialog, string column, string text)
+        {
+            DataGridView grid = Field<DataGridView>(dialog, "grid");
+            grid.Focus();
+            grid.CurrentCell = grid.Rows[grid.NewRowIndex].Cells[column];
+            grid.BeginEdit(true);
+            grid.EditingControl.Text = text;
+            Button save = Field<Button>(dialog, "btnSave");
+            save.Focus();
+            save.PerformClick();
+        }
+
+        private static List<string> ShownColumn(Form dialog, string column)
+        {
+            return Field<DataGridView>(dialog, "grid").Rows.Cast<DataGridViewRow>().Where(row => !row.IsNewRow).Select(row => row.Cells[column].Value.ToString()).ToList();
         }
 
         [Fact]
