@@ -78,12 +78,16 @@ namespace NorveNex
                 if (cmbOutPutOption.Text != "CSV File / XML Data")
                 {
                     MessageBox.Show("You can Generate only CSV or Xml File in Demo version");
+                    txtdemokey.Enabled = true;
+                    cmbcountry.Enabled = true;
                     return;
                 }
 
                 if (xmlfile == "")
                 {
                     MessageBox.Show("Please select the path to store process resumes ", "TalnoLin Resume Parser");
+                    txtdemokey.Enabled = true;
+                    cmbcountry.Enabled = true;
                     return;
                 }
                 string extension = path;
@@ -102,6 +106,8 @@ namespace NorveNex
                     {
 
                         MessageBox.Show("Please close file " + System.IO.Path.GetFileName(path) + " Before Processing");
+                        txtdemokey.Enabled = true;
+                        cmbcountry.Enabled = true;
                         return;
                     }
 
@@ -420,7 +426,7 @@ namespace NorveNex
             {
                 countrykey = "COUNTRY_KEY_SOUTHAFRICA";
             }
-            BinaryReader filereader; FileStream fs;
+            BinaryReader filereader; FileStream fs = null;
 
             string parsedResume = string.Empty;
             try
@@ -490,6 +496,7 @@ namespace NorveNex
             }
             catch (Exception ex)
             {
+                if (fs != null) fs.Close();
                 string ss = ex.ToString();
                 if (ss.IndexOf("The remote name could not be resolved: ") > -1)
                 {
@@ -616,6 +623,7 @@ namespace NorveNex
                     }
                     catch
                     {
+                        active = false;
                     }
 
                     if (active == true)
@@ -629,7 +637,7 @@ namespace NorveNex
                             {
                                 using (StreamWriter finfoConnect = new StreamWriter(sFailPathConnect, true))
                                 {
-                                    finfoConnect.WriteLine("Unable to connect to pop3,please enter valid enteries and also select pop3 checkbox" + "ServerNo=" + strServerName, "TalnoLin Resume Parser" + System.DateTime.Now);
+                                    finfoConnect.WriteLine("Unable to connect to pop3,please enter valid enteries and also select pop3 checkbox" + "ServerNo=" + strServerName + "TalnoLin Resume Parser" + System.DateTime.Now);
 
                                 }
                             }
@@ -637,7 +645,7 @@ namespace NorveNex
                             {
                                 using (StreamWriter finfoConnect1 = File.AppendText(sFailPathConnect))
                                 {
-                                    finfoConnect1.WriteLine("Unable to connect to pop3,please enter valid enteries and also select pop3 checkbox" + "ServerNo=" + strServerName, "TalnoLin Resume Parser" + System.DateTime.Now);
+                                    finfoConnect1.WriteLine("Unable to connect to pop3,please enter valid enteries and also select pop3 checkbox" + "ServerNo=" + strServerName + "TalnoLin Resume Parser" + System.DateTime.Now);
                                 }
                             }
                         }

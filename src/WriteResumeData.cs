@@ -75,6 +75,7 @@ namespace NorveNex
                         }
                         command.CommandText = "INSERT INTO [" + ConfigurationManager.AppSettings["Tablename"] + "] (" + string.Join(", ", columns) + ") VALUES (" + string.Join(", ", values) + ")";
                         command.ExecuteNonQuery();
+                        command.Dispose();
                     }
                 }
                 return true;

@@ -19,7 +19,10 @@ namespace NorveNex
         protected XmlGridForm(string title, string xmlFile, string tableName, params string[] columns)
         {
             fileName = Path.Combine(Application.StartupPath, xmlFile);
-            rows.ReadXml(fileName);
+            if (File.Exists(fileName))
+            {
+                rows.ReadXml(fileName);
+            }
             DataTable table = rows.Tables.Count > 0 ? rows.Tables[0] : rows.Tables.Add(tableName);
             foreach (string column in columns)
             {

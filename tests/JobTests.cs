@@ -183,6 +183,13 @@ namespace NorveNex.Tests
             };
             Field<Button>(form, "btnserveremailinof").PerformClick();
             Assert.Equal(new[] { "1", "2", "3" }, shown);
+
+            File.Delete(Path.Combine(ExeDir, "MultiEmail.xml"));
+            OnDialog = dialog => TypeIntoNewRowAndSave(dialog, "ServerNoCount", "1");
+            Field<Button>(form, "btnserveremailinof").PerformClick();
+            saved = new DataSet();
+            saved.ReadXml(Path.Combine(ExeDir, "MultiEmail.xml"));
+            Assert.Equal("1", saved.Tables[0].Rows.Cast<DataRow>().Single()["ServerNoCount"].ToString());
         }
 
         [Fact]

@@ -16,9 +16,9 @@ namespace NorveNex.Tests
         {
             return "<ResumeParserData><FirstName>" + name + "</FirstName><Address>12 \"Main\"\r\n\tStreet</Address>"
                 + "<HtmlDetailResume>&lt;b&gt;" + name + "&lt;/b&gt;</HtmlDetailResume><City>Pune</City>"
-                + "<WorkHistory><Employer>Acme</Employer><JobProfile>Developer</JobProfile><JobPeriod>2019-2021</JobPeriod></WorkHistory>"
+                + "<WorkHistory><Employer>Acme \"Labs\"</Employer><JobProfile>Developer</JobProfile><JobPeriod>2019-2021</JobPeriod></WorkHistory>"
                 + "<WorkHistory><Employer>Initech</Employer><JobProfile>Lead</JobProfile><JobPeriod>2021-2024</JobPeriod></WorkHistory>"
-                + "<EducationSplit><University>MIT</University><Degree>BSc</Degree><Year>2018</Year></EducationSplit></ResumeParserData>";
+                + "<EducationSplit><University>MIT \"Sloan\"</University><Degree>BSc</Degree><Year>2018</Year></EducationSplit></ResumeParserData>";
         }
 
         [Theory]
@@ -53,8 +53,8 @@ namespace NorveNex.Tests
             {
                 "\"FirstName\",\"Address\",\"City\",\"Employer1\",\"JobProfile1\",\"JobPeriod1\",\"Employer2\",\"JobProfile2\",\"JobPeriod2\",\"Employer3\",\"JobProfile3\",\"JobPeriod3\""
                     + ",\"University1\",\"Degree1\",\"Year1\",\"University2\",\"Degree2\",\"Year2\",\"University3\",\"Degree3\",\"Year3\"",
-                "\"Ann\",\"12 Main Street\",\"Pune\",\"Acme\",\"Developer\",\"2019-2021\",\"Initech\",\"Lead\",\"2021-2024\",\" \",\" \",\" \",\"MIT\",\"BSc\",\"2018\",\" \",\" \",\" \",\" \",\" \",\" \"",
-                "\"Bob\",\"12 Main Street\",\"Pune\",\"Acme\",\"Developer\",\"2019-2021\",\"Initech\",\"Lead\",\"2021-2024\",\" \",\" \",\" \",\"MIT\",\"BSc\",\"2018\",\" \",\" \",\" \",\" \",\" \",\" \"",
+                "\"Ann\",\"12 Main Street\",\"Pune\",\"Acme Labs\",\"Developer\",\"2019-2021\",\"Initech\",\"Lead\",\"2021-2024\",\" \",\" \",\" \",\"MIT Sloan\",\"BSc\",\"2018\",\" \",\" \",\" \",\" \",\" \",\" \"",
+                "\"Bob\",\"12 Main Street\",\"Pune\",\"Acme Labs\",\"Developer\",\"2019-2021\",\"Initech\",\"Lead\",\"2021-2024\",\" \",\" \",\" \",\"MIT Sloan\",\"BSc\",\"2018\",\" \",\" \",\" \",\" \",\" \",\" \"",
             }, File.ReadAllLines(csv));
             Assert.Equal("Passed Files 2", Field<Label>(form, "lblpasscount").Text);
             Assert.Equal("OK", Setting("status"));
@@ -113,7 +113,7 @@ namespace NorveNex.Tests
 
             form.savefile(Path.Combine(input, "sub", "a.txt"));
 
-            Assert.True(File.Exists(Path.Combine(success, folder, "a.txt")));
+            Assert.True(File.Exists(Path.Combine(success, folder, "sub", "a.txt")));
             Assert.False(File.Exists(Path.Combine(input, "sub", "a.txt")));
         }
 
@@ -157,15 +157,19 @@ namespace NorveNex.Tests
             Assert.Equal(1, MailCount(user));
         }
 
-        [Fact]
-        public void Stealth_AServerThatCannotBeReachedIsWrittenToFailTxtAndTheProgramEnds()
+        [Theory]
+        [InlineData("wrong", "")]
+        [InlineData("secret", "ok")]
+        public void Stealth_AServerThatCannotBeReachedIsWrittenToFailTxtAndTheProgramEnds(string password, string ssl)
         {
+            string user = Mailbox(Mail("Hello"));
             Set("stealth", "ok", "radiopop", "ok", "FilePath", Folder(), "ServerName", Path.Combine(Temp, "resumes.xml"),
-                "POP3Username", "nobody", "POP3Password", "wrong", "POPMailHost", "localhost");
+                "POP3Username", user, "POP3Password", password, "POPMailHost", "localhost", "ssl", ssl);
 
             RunChild("-");
 
             Assert.StartsWith("Unable to connect to pop3,please enter valid enteries and also select pop3 checkbox  Date  ", LogLines("Fail.txt").Single());
+            Assert.Equal(1, MailCount(user));
         }
 
         [Theory]

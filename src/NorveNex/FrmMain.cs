@@ -96,9 +96,9 @@ namespace NorveNex
 								count1 = count1 + 1;
 								if (count1 <= 3)
 								{
-									EducationSplit.Append(",\"" + Regex.Replace(myrow["University"].ToString(), @"[\r\n\t]+", " ") + "\"");
-									EducationSplit.Append(",\"" + Regex.Replace(myrow["Degree"].ToString(), @"[\r\n\t]+", " ") + "\"");
-									EducationSplit.Append(",\"" + Regex.Replace(myrow["Year"].ToString(), @"[\r\n\t]+", " ") + "\"");
+									EducationSplit.Append(",\"" + Regex.Replace(myrow["University"].ToString().Replace("\"", ""), @"[\r\n\t]+", " ") + "\"");
+									EducationSplit.Append(",\"" + Regex.Replace(myrow["Degree"].ToString().Replace("\"", ""), @"[\r\n\t]+", " ") + "\"");
+									EducationSplit.Append(",\"" + Regex.Replace(myrow["Year"].ToString().Replace("\"", ""), @"[\r\n\t]+", " ") + "\"");
 								}
 							}
 						}
@@ -110,9 +110,9 @@ namespace NorveNex
 								count2 = count2 + 1;
 								if (count2 <= 3)
 								{
-									WorkExperience.Append(",\"" + Regex.Replace(myrow["Employer"].ToString(), @"[\r\n\t]+", " ") + "\"");
-									WorkExperience.Append(",\"" + Regex.Replace(myrow["JobProfile"].ToString(), @"[\r\n\t]+", " ") + "\"");
-									WorkExperience.Append(",\"" + Regex.Replace(myrow["JobPeriod"].ToString(), @"[\r\n\t]+", " ") + "\"");
+									WorkExperience.Append(",\"" + Regex.Replace(myrow["Employer"].ToString().Replace("\"", ""), @"[\r\n\t]+", " ") + "\"");
+									WorkExperience.Append(",\"" + Regex.Replace(myrow["JobProfile"].ToString().Replace("\"", ""), @"[\r\n\t]+", " ") + "\"");
+									WorkExperience.Append(",\"" + Regex.Replace(myrow["JobPeriod"].ToString().Replace("\"", ""), @"[\r\n\t]+", " ") + "\"");
 								}
 							}
 						}
@@ -148,6 +148,7 @@ namespace NorveNex
 					StringBuilder csvrow = new StringBuilder();
 					foreach (DataRow myrow in data.Tables["ResumeParserData"].Rows)
 					{
+						csvrow.Clear();
 
 						foreach (String myColumn in columnlist)
 						{

@@ -864,7 +864,7 @@ namespace NorveNex
             
 
             string statussuccess = config.AppSettings.Settings["status"].Value;
-            if (tempPathMove.IndexOf(Path.DirectorySeparatorChar) > 0)
+            if (tempPathMove.IndexOf(Path.DirectorySeparatorChar) >= 0)
             {
                 tempPathMove = tempPathMove.Substring(0, tempPathMove.LastIndexOf(Path.DirectorySeparatorChar));
             }
@@ -911,7 +911,7 @@ namespace NorveNex
             string strassuborfolder = actualTrgPath.Substring(root.Length, actualTrgPath.Length - root.Length);
             string str = string.Empty;
             ArrayList subfolder = new ArrayList();
-            foreach (char ch in actualTrgPath)
+            foreach (char ch in strassuborfolder + "\\")
             {
                 str += ch;
                 if (ch == '\\')

@@ -254,6 +254,7 @@ namespace NorveNex
 						mailman.MailHost = MailHost;
 						mailman.PopUsername = PopUsername;
 						mailman.PopPassword = PopPassword;
+						mailman.PopSsl = ConfigurationSettings.AppSettings["ssl"].ToString() == "ok";
 
 						long numMessages;
 						numMessages = mailman.CheckMail();

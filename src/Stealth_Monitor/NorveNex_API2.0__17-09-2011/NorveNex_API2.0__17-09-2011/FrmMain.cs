@@ -183,7 +183,6 @@ namespace NorveNex
                     cmbMaritalStatus.Items.Add(col.ColumnName);
                     cmbPassportNo.Items.Add(col.ColumnName);
                     cmbDateOfBirth.Items.Add(col.ColumnName);
-                    cmbExperience.Items.Add(col.ColumnName);
                     cmbCurrentEmployer.Items.Add(col.ColumnName);
                     cmbCurrentSalary.Items.Add(col.ColumnName);
                     cmbExpectedSalary.Items.Add(col.ColumnName);
@@ -312,7 +311,7 @@ namespace NorveNex
 
         private void chkduplicateEntry()
         {
-            if (cmbOutPutOption.Text != "CSV File / XML Data" || cmbOutPutOption.SelectedItem.ToString() != "SugarCRM" || cmbOutPutOption.SelectedItem.ToString() != "ZohoCRM" || cmbOutPutOption.SelectedItem.ToString() != "Excel Export 2007")
+            if (cmbOutPutOption.Text != "CSV File / XML Data" && cmbOutPutOption.Text != "SugarCRM" && cmbOutPutOption.Text != "ZohoCRM" && cmbOutPutOption.Text != "Excel Export 2007")
             {
                 if (chkDuplicate.Checked == true)
                 {
