@@ -9,7 +9,7 @@ using Xunit;
 
 namespace NorveNex.Tests
 {
-    /// <summary>The rules, branches and error paths that the jobs rest on.</summary>
+    /// <summary>The rules, branches and error paths that the program's work rests on.</summary>
     public class RuleTests : Harness
     {
         private static string Resume(string name)

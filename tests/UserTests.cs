@@ -12,11 +12,11 @@ using Xunit;
 
 namespace NorveNex.Tests
 {
-    /// <summary>One short test for each job of the program, from its start.</summary>
-    public class JobTests : Harness
+    /// <summary>One short test for each thing the program does, from its start.</summary>
+    public class UserTests : Harness
     {
         [Fact]
-        public void Job01_StartOpensTheMainWindowWithTheCsvXmlControlAndTheRegistrationBox()
+        public void StartOpensTheMainWindowWithTheCsvXmlControlAndTheRegistrationBox()
         {
             FrmMain form = Start();
 
@@ -27,7 +27,7 @@ namespace NorveNex.Tests
         }
 
         [Fact]
-        public void Job02_SaveSettingKeepsFoldersOptionsAndTheOutputFileForTheNextStart()
+        public void SaveSettingKeepsFoldersOptionsAndTheOutputFileForTheNextStart()
         {
             string input = Folder();
             string output = Path.Combine(Temp, "resumes.csv");
@@ -52,7 +52,7 @@ namespace NorveNex.Tests
         }
 
         [Fact]
-        public void Job03_StartProcessingPostsEachResumeOfTheFolderAndItsSubfoldersAndTheKeyIsRefused()
+        public void StartProcessingPostsEachResumeOfTheFolderAndItsSubfoldersAndTheKeyIsRefused()
         {
             string input = Folder("a.txt", "sub/b.doc", "photo.png");
             string output = Path.Combine(Temp, "resumes.xml");
@@ -72,7 +72,7 @@ namespace NorveNex.Tests
         [InlineData("no key", "Please fill the crendential information for demo run first")]
         [InlineData("database output", "You can Generate only CSV or Xml File in Demo version")]
         [InlineData("no move folder", "Please select the path to store process resumes")]
-        public void Job04_StartProcessingRefusesToRunWithout(string missing, string message)
+        public void StartProcessingRefusesToRunWithout(string missing, string message)
         {
             Set("radiodirectory", "ok", "browsedirectory", missing == "no input folder" ? "" : Folder("a.txt"),
                 "ServerName", missing == "no output file" ? "" : Path.Combine(Temp, "resumes.csv"), "chkmovfol", missing == "no move folder" ? "ok" : "");
@@ -101,7 +101,7 @@ namespace NorveNex.Tests
         [InlineData("check", "Resume_Fail")]
         [InlineData("chkcatmove", "Resume_Fail/Others")]
         [InlineData("chkCity1", "Resume_Fail/Others")]
-        public void Job05_MoveProcessedFilesPutsEachRefusedResumeUnderResumeFail(string option, string folder)
+        public void MoveProcessedFilesPutsEachRefusedResumeUnderResumeFail(string option, string folder)
         {
             string input = Folder("a.txt");
             string fail = Path.Combine(Temp, "fail");
@@ -115,7 +115,7 @@ namespace NorveNex.Tests
         }
 
         [Fact]
-        public void Job06_WriteLogFilesAddsALineForEachFileToFailTxt()
+        public void WriteLogFilesAddsALineForEachFileToFailTxt()
         {
             string input = Folder("a.txt", "b.pdf");
             Set("radiodirectory", "ok", "browsedirectory", input, "ServerName", Path.Combine(Temp, "resumes.csv"), "log", "ok");
@@ -129,7 +129,7 @@ namespace NorveNex.Tests
         }
 
         [Fact]
-        public void Job07_Pop3PickupSavesAttachmentsUnzippedAndBodyOnlyMailsEmptiesTheMailboxAndProcessesThem()
+        public void Pop3PickupSavesAttachmentsUnzippedAndBodyOnlyMailsEmptiesTheMailboxAndProcessesThem()
         {
             string files = Folder("cv.txt", "one.doc", "two.rtf");
             string user = Mailbox(Mail("Resume", Path.Combine(files, "cv.txt")),
@@ -147,7 +147,7 @@ namespace NorveNex.Tests
         }
 
         [Fact]
-        public void Job08_StealthModeFetchesTheMailAtStartWritesTheTotalsAndExits()
+        public void StealthModeFetchesTheMailAtStartWritesTheTotalsAndExits()
         {
             string files = Folder("cv.txt");
             string user = Mailbox(Mail("Resume", Path.Combine(files, "cv.txt")));
@@ -163,7 +163,7 @@ namespace NorveNex.Tests
         }
 
         [Fact]
-        public void Job09_EMailListDialogSavesAServerToMultiEmailXmlAndShowsItAgain()
+        public void EMailListDialogSavesAServerToMultiEmailXmlAndShowsItAgain()
         {
             File.WriteAllText(Path.Combine(ExeDir, "MultiEmail.xml"), "<MultiEmail><Server><ServerNoCount>1</ServerNoCount><Pop3Server>mail1</Pop3Server></Server>"
                 + "<Server><ServerNoCount>2</ServerNoCount><Pop3Server>mail2</Pop3Server></Server></MultiEmail>");
@@ -193,7 +193,7 @@ namespace NorveNex.Tests
         }
 
         [Fact]
-        public void Job10_CategoryDefineDialogSavesACategoryToCategoryListXmlAndShowsItAgain()
+        public void CategoryDefineDialogSavesACategoryToCategoryListXmlAndShowsItAgain()
         {
             FrmMain form = Start();
             OnDialog = dialog => TypeIntoNewRowAndSave(dialog, "CategoryName", "Nursing");
@@ -231,7 +231,7 @@ namespace NorveNex.Tests
         }
 
         [Fact]
-        public void Job11_RegistrationMailsTheKeyRequestAndHidesTheBoxAtTheNextStart()
+        public void RegistrationMailsTheKeyRequestAndHidesTheBoxAtTheNextStart()
         {
             string pickup = Folder();
             string config = Application.ExecutablePath + ".config";
@@ -249,7 +249,7 @@ namespace NorveNex.Tests
         }
 
         [Fact]
-        public void Job12_ADatabaseOutputShowsItsControlEnablesMappingBoxesAndStopDuplicateNeedsEMailOrPhone()
+        public void ADatabaseOutputShowsItsControlEnablesMappingBoxesAndStopDuplicateNeedsEMailOrPhone()
         {
             Set("storagetype", "Sql Database");
             FrmMain form = Start();
@@ -267,7 +267,7 @@ namespace NorveNex.Tests
         }
 
         [Fact]
-        public void Job13_BrowseButtonsPickFoldersOrAskForTheirOptionAndTheFolderNameRefusesPathCharacters()
+        public void BrowseButtonsPickFoldersOrAskForTheirOptionAndTheFolderNameRefusesPathCharacters()
         {
             FrmMain form = Start();
             OnDialog = dialog =>
@@ -291,7 +291,7 @@ namespace NorveNex.Tests
         }
 
         [Fact]
-        public void Job14_HelpOpensTheSupportAddressAndStopProcessingEndsTheRun()
+        public void HelpOpensTheSupportAddressAndStopProcessingEndsTheRun()
         {
             string opened = Path.Combine(Temp, "opened");
             string help = Path.Combine(Temp, "help.sh");
