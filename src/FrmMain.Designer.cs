@@ -44,7 +44,7 @@ namespace NorveNex
             this.chklog = new System.Windows.Forms.CheckBox();
             this.chkstealth = new System.Windows.Forms.CheckBox();
             this.groupBox5 = new System.Windows.Forms.GroupBox();
-            this.label7 = new System.Windows.Forms.Label();
+            this.lblConnecting = new System.Windows.Forms.Label();
             this.btnserveremailinof = new System.Windows.Forms.Button();
             this.btnCategoryDefin = new System.Windows.Forms.Button();
             this.rbtnpop = new System.Windows.Forms.RadioButton();
@@ -178,12 +178,12 @@ namespace NorveNex
             this.btnsave = new System.Windows.Forms.Button();
             this.btnproccess = new System.Windows.Forms.Button();
             this.groupBox9 = new System.Windows.Forms.GroupBox();
-            this.label14 = new System.Windows.Forms.Label();
+            this.lblRequestProcessing = new System.Windows.Forms.Label();
             this.panel2 = new System.Windows.Forms.Panel();
             this.label21 = new System.Windows.Forms.Label();
             this.label19 = new System.Windows.Forms.Label();
             this.label17 = new System.Windows.Forms.Label();
-            this.button1 = new System.Windows.Forms.Button();
+            this.btnSubmit = new System.Windows.Forms.Button();
             this.txtregcomp = new System.Windows.Forms.TextBox();
             this.txtregcount = new System.Windows.Forms.TextBox();
             this.txtregadd = new System.Windows.Forms.TextBox();
@@ -496,7 +496,7 @@ namespace NorveNex
             // 
             this.groupBox5.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(210)))), ((int)(((byte)(234)))), ((int)(((byte)(244)))));
             this.groupBox5.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.groupBox5.Controls.Add(this.label7);
+            this.groupBox5.Controls.Add(this.lblConnecting);
             this.groupBox5.Controls.Add(this.btnserveremailinof);
             this.groupBox5.Controls.Add(this.btnCategoryDefin);
             this.groupBox5.Controls.Add(this.rbtnpop);
@@ -509,15 +509,15 @@ namespace NorveNex
             this.groupBox5.TabIndex = 3;
             this.groupBox5.TabStop = false;
             // 
-            // label7
+            // lblConnecting
             // 
-            this.label7.AutoSize = true;
-            this.label7.Location = new System.Drawing.Point(10, 92);
-            this.label7.Name = "label7";
-            this.label7.Size = new System.Drawing.Size(202, 13);
-            this.label7.TabIndex = 18;
-            this.label7.Text = "Please wait Connection Is establishing ....";
-            this.label7.Visible = false;
+            this.lblConnecting.AutoSize = true;
+            this.lblConnecting.Location = new System.Drawing.Point(10, 92);
+            this.lblConnecting.Name = "lblConnecting";
+            this.lblConnecting.Size = new System.Drawing.Size(202, 13);
+            this.lblConnecting.TabIndex = 18;
+            this.lblConnecting.Text = "Please wait Connection Is establishing ....";
+            this.lblConnecting.Visible = false;
             // 
             // btnserveremailinof
             // 
@@ -2272,7 +2272,7 @@ namespace NorveNex
             // 
             // groupBox9
             // 
-            this.groupBox9.Controls.Add(this.label14);
+            this.groupBox9.Controls.Add(this.lblRequestProcessing);
             this.groupBox9.Controls.Add(this.panel2);
             this.groupBox9.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F);
             this.groupBox9.Location = new System.Drawing.Point(2, 0);
@@ -2282,15 +2282,15 @@ namespace NorveNex
             this.groupBox9.TabStop = false;
             this.groupBox9.Text = "Talnolin User Registration  Form";
             // 
-            // label14
+            // lblRequestProcessing
             // 
-            this.label14.AutoSize = true;
-            this.label14.Location = new System.Drawing.Point(367, 176);
-            this.label14.Name = "label14";
-            this.label14.Size = new System.Drawing.Size(286, 16);
-            this.label14.TabIndex = 8;
-            this.label14.Text = "Please wait your request is under processing ...";
-            this.label14.Visible = false;
+            this.lblRequestProcessing.AutoSize = true;
+            this.lblRequestProcessing.Location = new System.Drawing.Point(367, 176);
+            this.lblRequestProcessing.Name = "lblRequestProcessing";
+            this.lblRequestProcessing.Size = new System.Drawing.Size(286, 16);
+            this.lblRequestProcessing.TabIndex = 8;
+            this.lblRequestProcessing.Text = "Please wait your request is under processing ...";
+            this.lblRequestProcessing.Visible = false;
             // 
             // panel2
             // 
@@ -2298,7 +2298,7 @@ namespace NorveNex
             this.panel2.Controls.Add(this.label21);
             this.panel2.Controls.Add(this.label19);
             this.panel2.Controls.Add(this.label17);
-            this.panel2.Controls.Add(this.button1);
+            this.panel2.Controls.Add(this.btnSubmit);
             this.panel2.Controls.Add(this.txtregcomp);
             this.panel2.Controls.Add(this.txtregcount);
             this.panel2.Controls.Add(this.txtregadd);
@@ -2346,16 +2346,16 @@ namespace NorveNex
             this.label17.TabIndex = 14;
             this.label17.Text = "*";
             // 
-            // button1
+            // btnSubmit
             // 
-            this.button1.Image = global::NorveNex.Properties.Resources.browse;
-            this.button1.Location = new System.Drawing.Point(622, 221);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(89, 23);
-            this.button1.TabIndex = 13;
-            this.button1.Text = "Submit";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.btnSubmit.Image = global::NorveNex.Properties.Resources.browse;
+            this.btnSubmit.Location = new System.Drawing.Point(622, 221);
+            this.btnSubmit.Name = "btnSubmit";
+            this.btnSubmit.Size = new System.Drawing.Size(89, 23);
+            this.btnSubmit.TabIndex = 13;
+            this.btnSubmit.Text = "Submit";
+            this.btnSubmit.UseVisualStyleBackColor = true;
+            this.btnSubmit.Click += new System.EventHandler(this.btnSubmit_Click);
             // 
             // txtregcomp
             // 
@@ -2474,7 +2474,7 @@ namespace NorveNex
             this.Name = "FrmMain";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "TalnoLin Resume Parser";
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.FrmMain_Load);
             this.groupBox1.ResumeLayout(false);
             this.groupBox7.ResumeLayout(false);
             this.groupBox7.PerformLayout();

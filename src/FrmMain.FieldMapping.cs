@@ -1118,7 +1118,7 @@ namespace NorveNex
         }
         #region Registration
 
-        private void button1_Click(object sender, EventArgs e)
+        private void btnSubmit_Click(object sender, EventArgs e)
         {
             if (txtreguser.Text == "" || txtregphone.Text == "" || txtemail.Text == "")
             {
@@ -1135,13 +1135,13 @@ namespace NorveNex
 
                     return;
                 }
-                bool isIntersitialconnected = setlab();
-                if (isIntersitialconnected == true)
+                bool isConnected = checkConnection();
+                if (isConnected == true)
                 {
-                    label14.Visible = true;
+                    lblRequestProcessing.Visible = true;
                 }
 
-                button1.Enabled = false;
+                btnSubmit.Enabled = false;
                 string adminMailBody = string.Empty;
                 adminMailBody = "Hello Mr.Smith, \n\n";
                 adminMailBody = adminMailBody + "Me (" + txtreguser.Text + ")\n\n";
@@ -1159,7 +1159,7 @@ namespace NorveNex
                 adminMailBody += (txtreguser.Text);
                 bool result = sendMail("smith@parserdesk.example", "Smith", "", "", txtemail.Text.Trim(), txtreguser.Text.Trim(), "Talnolin Activation Key Request.", adminMailBody, false);
 
-                label14.Visible = false;
+                lblRequestProcessing.Visible = false;
                 if (result == true)
                 {
                     try
@@ -1191,12 +1191,12 @@ namespace NorveNex
 
        
 
-        public bool setlab()
+        public bool checkConnection()
         {
-            bool isconnectititial = true;
+            bool isConnected = true;
 
 
-            return isconnectititial;
+            return isConnected;
         }
 
 

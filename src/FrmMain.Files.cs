@@ -18,7 +18,7 @@ namespace NorveNex
         public static int counter = 0;
         public static int failcount = 0;
         public static int passcount = 0;
-        public static string processComleate = string.Empty;
+        public static string processComplete = string.Empty;
         public static string ProcessFail = string.Empty;
 
         private void setvalue()
@@ -812,18 +812,18 @@ namespace NorveNex
                 if (cattype.Trim() != "")
                 {
                     string categoryFolder = FolderNameFor(cattype);
-                    processComleate = txtsuccess.Text + "\\Resume_Success\\" + categoryFolder;
+                    processComplete = txtsuccess.Text + "\\Resume_Success\\" + categoryFolder;
                     ProcessFail = txtfail.Text + "\\Resume_Fail\\" + categoryFolder;
                 }
                 else
                 {
-                    processComleate = txtsuccess.Text + "\\Resume_Success\\Others";
+                    processComplete = txtsuccess.Text + "\\Resume_Success\\Others";
                     ProcessFail = txtfail.Text + "\\Resume_Fail\\Others";
                 }
             }
             else if (chkmove1.Checked)
             {
-                processComleate = txtsuccess.Text + "\\Resume_Success";
+                processComplete = txtsuccess.Text + "\\Resume_Success";
                 ProcessFail = txtfail.Text + "\\Resume_Fail";
             }
             else if (rdcitymov.Checked)
@@ -832,13 +832,13 @@ namespace NorveNex
                 if (parsedResumeTable.Rows[0]["City"].ToString() != "")
                 {
                     string cityFolder = FolderNameFor(parsedResumeTable.Rows[0]["City"].ToString());
-                    processComleate = txtsuccess.Text + "\\Resume_Success\\" + cityFolder;
+                    processComplete = txtsuccess.Text + "\\Resume_Success\\" + cityFolder;
                     ProcessFail = txtfail.Text + "\\Resume_Fail\\" + cityFolder;
 
                 }
                 else
                 {
-                    processComleate = txtsuccess.Text + "\\Resume_Success\\Others";
+                    processComplete = txtsuccess.Text + "\\Resume_Success\\Others";
                     ProcessFail = txtfail.Text + "\\Resume_Fail\\Others";
                 
                 }
@@ -876,22 +876,22 @@ namespace NorveNex
             if (statussuccess == "OK" && txtsuccess.Text != "")
             {
                 
-                str = processComleate + "\\" + tempPathMove;               
-                FolderSperation(str);
+                str = processComplete + "\\" + tempPathMove;               
+                FolderSeparation(str);
                 Finalpath = str + path.Substring(path.LastIndexOf(Path.DirectorySeparatorChar), path.Length - path.LastIndexOf(Path.DirectorySeparatorChar));
-                FileWrte(path, Finalpath);
+                FileWrite(path, Finalpath);
             }
 
             if (statussuccess == "Fail" && txtfail.Text != "")
             {
                
                 str = ProcessFail + "\\" + tempPathMove;                
-                FolderSperation(str);
+                FolderSeparation(str);
                 Finalpath = str + path.Substring(path.LastIndexOf(Path.DirectorySeparatorChar), path.Length - path.LastIndexOf(Path.DirectorySeparatorChar));
-                FileWrte(path, Finalpath);
+                FileWrite(path, Finalpath);
             }
 
-            ResueSavePath();
+            ResumeSavePath();
            }
 
         private static string FolderNameFor(string value)
@@ -903,7 +903,7 @@ namespace NorveNex
             return value;
         }
 
-        private void FolderSperation(string targetedFolder)
+        private void FolderSeparation(string targetedFolder)
         {
 
             string actualTrgPath = targetedFolder;
@@ -932,12 +932,12 @@ namespace NorveNex
             foreach (string str1 in subfolder)
             {
                 varpath = varpath + "\\" + str1;
-                FolderAndSubfolderCreat(varpath);
+                FolderAndSubfolderCreate(varpath);
             }
 
 
         }
-        private void FolderAndSubfolderCreat(string targetedFolder)
+        private void FolderAndSubfolderCreate(string targetedFolder)
         {
 
             if (!System.IO.Directory.Exists(targetedFolder))
@@ -946,7 +946,7 @@ namespace NorveNex
 
         }
 
-        private void FileWrte(string filePath, string targePath)
+        private void FileWrite(string filePath, string targePath)
         {
             try
             {

@@ -17,7 +17,7 @@ namespace NorveNex
 	{
 		#region Private Method
 
-		private void ResueSavePath()
+		private void ResumeSavePath()
 		{
 		}
 
@@ -403,7 +403,7 @@ namespace NorveNex
 		#endregion
 		
 		#region Form Load
-		private void Form1_Load(object sender, System.EventArgs e)
+		private void FrmMain_Load(object sender, System.EventArgs e)
 		{
 			#region Base on key disable textbox
 			txtdemokey.Focus();

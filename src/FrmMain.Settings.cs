@@ -89,7 +89,7 @@ namespace NorveNex
         private Label label9;
         private TextBox txtgooglekey;
         private CheckBox chkgoogle;
-        private Label label7;
+        private Label lblConnecting;
         private RadioButton rdcitymov;
         private RadioButton chkmove1;
         private RadioButton chkcatmove1;
@@ -114,8 +114,8 @@ namespace NorveNex
         private TextBox txtemail;
         private TextBox txtregphone;
         private TextBox txtreguser;
-        private Button button1;
-        private Label label14;
+        private Button btnSubmit;
+        private Label lblRequestProcessing;
         private Label label21;
         private Label label19;
         private Label label17;
@@ -225,7 +225,7 @@ namespace NorveNex
         {
             InitializeComponent();
 
-            this.cmbOutPutOption.KeyPress += comboBox1_KeyPress;
+            this.cmbOutPutOption.KeyPress += cmbOutPutOption_KeyPress;
             this.cmbFirstName.KeyDown += cmbFirstName_KeyDown;
             this.cmbMiddleName.KeyDown += cmbMiddleName_KeyDown;
             this.cmbLastName.KeyDown += cmbLastName_KeyDown;
@@ -510,7 +510,7 @@ namespace NorveNex
             }
         }
 
-        private void comboBox1_KeyPress(object sender, KeyPressEventArgs e)
+        private void cmbOutPutOption_KeyPress(object sender, KeyPressEventArgs e)
         {
            cmbOutPutOption.DropDownStyle = ComboBoxStyle.DropDownList;
         }

@@ -770,14 +770,14 @@ namespace NorveNex
 
         private void UpdatepicProgressBarSafe(bool visual)
         {
-            if (this.label7.InvokeRequired)
+            if (this.lblConnecting.InvokeRequired)
             {
                 picProgressDelegate bld = new picProgressDelegate(UpdatepicProgressBarSafe);
-                this.label7.Invoke(bld, visual);
+                this.lblConnecting.Invoke(bld, visual);
             }
             else
             {
-                label7.Visible = visual;
+                lblConnecting.Visible = visual;
             }
         }
 

@@ -66,7 +66,7 @@ namespace NorveNex.Tests
             ConfigurationManager.RefreshSection("appSettings");
         }
 
-        /// <summary>FrmMain as Program.Main makes it: constructed, then shown, which runs Form1_Load.</summary>
+        /// <summary>FrmMain as Program.Main makes it: constructed, then shown, which runs FrmMain_Load.</summary>
         protected FrmMain Start()
         {
             if (closer == null)

@@ -182,7 +182,7 @@ namespace NorveNex.Tests
             SetControl(form, "txtregphone", phone);
             SetControl(form, "txtemail", email);
 
-            Field<Button>(form, "button1").PerformClick();
+            Field<Button>(form, "btnSubmit").PerformClick();
 
             Assert.Equal(new[] { message }, Messages);
             Assert.Equal("", Setting("reguseremail"));

@@ -238,7 +238,7 @@ namespace NorveNex.Tests
             File.WriteAllText(config, File.ReadAllText(config).Replace("<smtp>",
                 "<smtp deliveryMethod=\"SpecifiedPickupDirectory\"><specifiedPickupDirectory pickupDirectoryLocation=\"" + pickup + "\" />"));
 
-            List<string> printed = RunChild("button1", "txtreguser=Ann Lee", "txtregphone=555 0100", "txtemail=ann@example.com");
+            List<string> printed = RunChild("btnSubmit", "txtreguser=Ann Lee", "txtregphone=555 0100", "txtemail=ann@example.com");
 
             Assert.Contains("MessageBox: Demo key will be provided to you in few minutes on your email id", printed);
             string mail = File.ReadAllText(Directory.GetFiles(pickup).Single());
