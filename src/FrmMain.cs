@@ -66,13 +66,8 @@ namespace NorveNex
                     return;
                 }
                 ConfigurationManager.RefreshSection("appSettings");
-                string path = "";
                 Configuration configFile = System.Configuration.ConfigurationManager.OpenExeConfiguration(Application.ExecutablePath);
-                path = configFile.AppSettings.Settings["ServerName"].Value.ToString();
-                Configuration configFile1 = System.Configuration.ConfigurationManager.OpenExeConfiguration(Application.ExecutablePath);
-                string select = configFile1.AppSettings.Settings["radiopop"].Value;
-                string xmlfile = configFile1.AppSettings.Settings["ServerName"].Value;
-                string tablename = configFile1.AppSettings.Settings["Tablename"].Value;
+                string path = configFile.AppSettings.Settings["ServerName"].Value;
                 int result = 0;
 
                 if (cmbOutPutOption.Text != "CSV File / XML Data")
@@ -83,16 +78,13 @@ namespace NorveNex
                     return;
                 }
 
-                if (xmlfile == "")
+                if (path == "")
                 {
                     MessageBox.Show("Please select the path to store process resumes ", "TalnoLin Resume Parser");
                     txtdemokey.Enabled = true;
                     cmbcountry.Enabled = true;
                     return;
                 }
-                string extension = path;
-                string[] arr = extension.Split('.');
-                string extn = arr[arr.Length - 1].ToString().ToLower();
 
                 if (File.Exists(path))
                 {
@@ -277,8 +269,6 @@ namespace NorveNex
                     return;
 
                 }
-                string selecteddir = configFile1.AppSettings.Settings["radiodirectory"].Value;
-
                 if (radbrowse.Checked == false)
                 {
                     txtFolderName.Text = "";
@@ -287,7 +277,7 @@ namespace NorveNex
                 {
                     txtpath.Text = "";
                 }
-                string storagetype = configFile1.AppSettings.Settings["storagetype"].Value;
+                string storagetype = configFile.AppSettings.Settings["storagetype"].Value;
 
                 if (storagetype == "")
                 {
@@ -315,14 +305,11 @@ namespace NorveNex
 
                 if (rbtnpop.Checked == true)
                 {
-                    String strAppDir = Application.StartupPath;
-                    String testResumePath = strAppDir + @"\TestResume.jpg";
+                    String testResumePath = Application.StartupPath + @"\TestResume.jpg";
                     string key = converttobinaryandpost(testResumePath, txtdemokey.Text.Trim(), cmbcountry.Text.Trim());
                     if (key.IndexOf("Invalid key,Please check the key you are parsing") > 0)
                     {
                         MessageBox.Show("Please enter correct key", "Talnolin");
-                        txtdemokey.Enabled = true;
-                        cmbcountry.Enabled = true;
                         txtdemokey.Enabled = true;
                         cmbcountry.Enabled = true;
                         btnproccess.Enabled = true;
@@ -435,15 +422,13 @@ namespace NorveNex
                 FileInfo file = new FileInfo(filefullname);
                 long fileSize = file.Length;
                 fs = new FileStream(filefullname, FileMode.Open); filereader = new BinaryReader(fs);
-                byte[] fileByte;
-                fileByte = filereader.ReadBytes(Convert.ToInt32(fileSize));
-                string soapstr = string.Empty;
-                soapstr = soapstr + "<?xml version='1.0' encoding='utf-8'?>";
+                byte[] fileByte = filereader.ReadBytes(Convert.ToInt32(fileSize));
+                string soapstr = "<?xml version='1.0' encoding='utf-8'?>";
                 soapstr = soapstr + "<soap:Envelope xmlns:xsi='http://www.w3.org/2001/XMLSchema-instance' xmlns:xsd='http://www.w3.org/2001/XMLSchema' xmlns:soap='http://schemas.xmlsoap.org/soap/envelope/'>";
                 soapstr = soapstr + "<soap:Body>";
                 soapstr = soapstr + "<ParseResumeBinary xmlns='http://tempuri.org/'>";
 
-                soapstr = soapstr + "<filedata>" + Convert.ToBase64String(fileByte) + "</filedata><filetype>" + file.Extension.ToString() + "</filetype>";
+                soapstr = soapstr + "<filedata>" + Convert.ToBase64String(fileByte) + "</filedata><filetype>" + file.Extension + "</filetype>";
                 soapstr = soapstr + "<key>" + key + "</key>";
                 soapstr = soapstr + "<version>3.1</version>";
                 soapstr = soapstr + "<countryKey>" + countrykey + "</countryKey>";
@@ -467,11 +452,11 @@ namespace NorveNex
                 requestStream.Close();
 
                 HttpWebResponse webResp = (HttpWebResponse)webreq.GetResponse();
-                StreamReader responceReader = new StreamReader(webResp.GetResponseStream(), System.Text.Encoding.UTF8);
+                StreamReader responseReader = new StreamReader(webResp.GetResponseStream(), System.Text.Encoding.UTF8);
                 filereader.Close();
                 fs.Close();
 
-                using (XmlReader reader = XmlReader.Create((TextReader)responceReader))
+                using (XmlReader reader = XmlReader.Create(responseReader))
                 {
                     while (reader.Read())
                     {
@@ -481,7 +466,7 @@ namespace NorveNex
                             {
                                 if (reader.Name == "ParseResumeBinaryResult")
                                 {
-                                    parsedResume = reader.ReadElementContentAsString().ToString();
+                                    parsedResume = reader.ReadElementContentAsString();
 
 
                                 }
@@ -497,14 +482,10 @@ namespace NorveNex
             catch (Exception ex)
             {
                 if (fs != null) fs.Close();
-                string ss = ex.ToString();
-                if (ss.IndexOf("The remote name could not be resolved: ") > -1)
+                string error = ex.ToString();
+                if (error.IndexOf("The remote name could not be resolved: ") > -1)
                 {
-                    string str = ss;
-
-
-
-                    return str;
+                    return error;
                 }
             }
 
@@ -524,27 +505,24 @@ namespace NorveNex
             String strServerName = String.Empty;
             bool blnLeave = false;
             bool active = false;
-            DataSet ds1 = new DataSet();
+            DataSet emailList = new DataSet();
             FileInfo fi = new FileInfo(executableName);
             applicationPath = fi.DirectoryName;
-            ds1.ReadXml(applicationPath + "\\MultiEmail.xml");
-            if (ds1.Tables.Count > 0)
+            emailList.ReadXml(applicationPath + "\\MultiEmail.xml");
+            if (emailList.Tables.Count > 0)
             {
-                foreach (DataRow dr1 in ds1.Tables[0].Rows)
+                foreach (DataRow emailRow in emailList.Tables[0].Rows)
                 {
                     try
                     {
 
-                        bool active1 = System.Boolean.Parse(dr1["Active"].ToString());
-                        String active2 = active1.ToString();
-
-                        if (active2 == "True")
+                        if (System.Boolean.Parse(emailRow["Active"].ToString()))
                         {
-                            strServerName = dr1["ServerNoCount"].ToString();
+                            strServerName = emailRow["ServerNoCount"].ToString();
 
-                            if (dr1["Pop3Server"].ToString() != "")
+                            if (emailRow["Pop3Server"].ToString() != "")
                             {
-                                mailman.MailHost = dr1["Pop3Server"].ToString();
+                                mailman.MailHost = emailRow["Pop3Server"].ToString();
                             }
                         }
                     }
@@ -554,7 +532,7 @@ namespace NorveNex
 
                     try
                     {
-                        mailman.PopUsername = dr1["Username"].ToString();
+                        mailman.PopUsername = emailRow["Username"].ToString();
                     }
                     catch
                     {
@@ -562,7 +540,7 @@ namespace NorveNex
 
                     try
                     {
-                        mailman.PopPassword = dr1["Password"].ToString();
+                        mailman.PopPassword = emailRow["Password"].ToString();
                     }
                     catch
                     {
@@ -571,16 +549,16 @@ namespace NorveNex
                     bool ssl = false;
                     try
                     {
-                        if (dr1["EnableSSL"].ToString() != "")
+                        if (emailRow["EnableSSL"].ToString() != "")
                         {
-                            ssl = System.Boolean.Parse(dr1["EnableSSL"].ToString());
+                            ssl = System.Boolean.Parse(emailRow["EnableSSL"].ToString());
                         }
                         if (ssl == true)
                         {
                             mailman.PopSsl = true;
                             try
                             {
-                                mailman.MailPort = Int32.Parse(dr1["PortNo"].ToString());
+                                mailman.MailPort = Int32.Parse(emailRow["PortNo"].ToString());
                             }
                             catch (Exception)
                             {
@@ -597,13 +575,13 @@ namespace NorveNex
 
                     try
                     {
-                        if (dr1["LeaveMessage"].ToString() == "")
+                        if (emailRow["LeaveMessage"].ToString() == "")
                         {
-                            blnLeave = System.Boolean.Parse("false");
+                            blnLeave = false;
                         }
                         else
                         {
-                            blnLeave = System.Boolean.Parse(dr1["LeaveMessage"].ToString());
+                            blnLeave = System.Boolean.Parse(emailRow["LeaveMessage"].ToString());
                         }
 
                     }
@@ -612,13 +590,13 @@ namespace NorveNex
                     }
                     try
                     {
-                        if (dr1["Active"].ToString() == " ")
+                        if (emailRow["Active"].ToString() == " ")
                         {
-                            active = System.Boolean.Parse("false");
+                            active = false;
                         }
                         else
                         {
-                            active = System.Boolean.Parse(dr1["Active"].ToString());
+                            active = System.Boolean.Parse(emailRow["Active"].ToString());
                         }
                     }
                     catch
@@ -643,9 +621,9 @@ namespace NorveNex
                             }
                             else
                             {
-                                using (StreamWriter finfoConnect1 = File.AppendText(sFailPathConnect))
+                                using (StreamWriter finfoConnect = File.AppendText(sFailPathConnect))
                                 {
-                                    finfoConnect1.WriteLine("Unable to connect to pop3,please enter valid enteries and also select pop3 checkbox" + "ServerNo=" + strServerName + "TalnoLin Resume Parser" + System.DateTime.Now);
+                                    finfoConnect.WriteLine("Unable to connect to pop3,please enter valid enteries and also select pop3 checkbox" + "ServerNo=" + strServerName + "TalnoLin Resume Parser" + System.DateTime.Now);
                                 }
                             }
                         }
@@ -670,15 +648,14 @@ namespace NorveNex
                                     for (int i = 0; i < numAttach; i++)
                                     {
 
-                                        string recievedfile = email.GetAttachmentFilename(i);
-                                        string leafname = AttachmentLeafName(recievedfile);
-                                        if (leafname != recievedfile)
+                                        string attachName = email.GetAttachmentFilename(i);
+                                        string leafname = AttachmentLeafName(attachName);
+                                        if (leafname != attachName)
                                         {
                                             email.SetAttachmentFilename(i, leafname);
                                         }
                                         email.SaveAttachedFile(i, FilePath);
 
-                                        string attachname = email.GetAttachmentFilename(i);
                                         if (blnLeave == false)
                                         {
                                             mailman.DeleteEmail(email);
@@ -689,7 +666,7 @@ namespace NorveNex
                                 }
                                 else
                                 {
-                                    string path1 = "mail" + Regex.Match(email.Subject, "[a-zA-Z0-9]*").Value.ToString() + ".txt";
+                                    string path1 = "mail" + Regex.Match(email.Subject, "[a-zA-Z0-9]*").Value + ".txt";
 
                                     if (!File.Exists(FilePath + "\\" + path1))
                                     {
@@ -784,7 +761,7 @@ namespace NorveNex
         private void CreateIndex()
         {
             selectedControl = System.Configuration.ConfigurationSettings.AppSettings["storagetype"].ToString();
-            switch (selectedControl.ToString())
+            switch (selectedControl)
             {
                 case "Ms Access":
                     msAcess.MSAcessCareateIndex(txtindex.Text);
