@@ -238,17 +238,13 @@ namespace NorveNex
             try
             {
                 //Check Demo key is valid or not
-                string DemoKey = System.Windows.Forms.Application.StartupPath + "\\TestResume.jpg";
-                if (File.Exists(DemoKey))
+                string testResumePath = System.Windows.Forms.Application.StartupPath + "\\TestResume.jpg";
+                if (File.Exists(testResumePath))
                 {
-                    country = cmbcountry.Text.Trim();
-
-                    string trainreturn = converttobinaryandpost(DemoKey, txtdemokey.Text.Trim(), country);
-                    if (trainreturn.IndexOf("Invalid key,Please check the key you are parsing") > 0)
+                    string parsedResume = converttobinaryandpost(testResumePath, txtdemokey.Text.Trim(), country);
+                    if (parsedResume.IndexOf("Invalid key,Please check the key you are parsing") > 0)
                     {
                         MessageBox.Show("Please enter correct key", "Talnolin");
-                        txtdemokey.Enabled = true;
-                        cmbcountry.Enabled = true;
                         txtdemokey.Enabled = true;
                         cmbcountry.Enabled = true;
                         btnproccess.Enabled = true;
@@ -273,8 +269,7 @@ namespace NorveNex
             catch { }
             try
             {
-                    string folder = folderAndroot;
-                    folder = folder.Substring(0, 3);
+                    string folder = folderAndroot.Substring(0, 3);
                     DriveInfo findroot = new DriveInfo(folder);
 
 
@@ -287,8 +282,8 @@ namespace NorveNex
                         if (chkSubFolder.Checked)
                             foreach (DirectoryInfo d in infos)
                             {
-                                if (d.Name.ToString().ToUpper() != "SYSTEM VOLUME INFORMATION")
-                                    selectDirectory(d.FullName.ToString());
+                                if (d.Name.ToUpper() != "SYSTEM VOLUME INFORMATION")
+                                    selectDirectory(d.FullName);
                             }
 
                     }
@@ -334,8 +329,6 @@ namespace NorveNex
         {
 
             string country = cmbcountry.Text.Trim();
-            System.Configuration.Configuration config = System.Configuration.ConfigurationManager.OpenExeConfiguration(System.Windows.Forms.Application.ExecutablePath);
-            String server = config.AppSettings.Settings["ServerName"].Value.ToString();
 
 
             if (txtdemokey.Text == "" && cmbcountry.Text == "")
@@ -346,15 +339,13 @@ namespace NorveNex
             }
 
             //Check Demo key is valid or not
-            string DemoKey = System.Windows.Forms.Application.StartupPath + "\\TestResume.jpg";
-            if (File.Exists(DemoKey))
+            string testResumePath = System.Windows.Forms.Application.StartupPath + "\\TestResume.jpg";
+            if (File.Exists(testResumePath))
             {
-                string trainreturn = converttobinaryandpost(DemoKey, txtdemokey.Text.Trim(), country);
-                if (trainreturn.IndexOf("Invalid key,Please check the key you are parsing") > 0)
+                string parsedResume = converttobinaryandpost(testResumePath, txtdemokey.Text.Trim(), country);
+                if (parsedResume.IndexOf("Invalid key,Please check the key you are parsing") > 0)
                 {
                     MessageBox.Show("Please enter correct key", "Talnolin");
-                    txtdemokey.Enabled = true;
-                    cmbcountry.Enabled = true;
                     txtdemokey.Enabled = true;
                     cmbcountry.Enabled = true;
                     btnproccess.Enabled = true;
@@ -398,7 +389,7 @@ namespace NorveNex
         {
 
 
-            if (directoryInfo.Name.ToString().ToUpper() != "SYSTEM VOLUME INFORMATION")
+            if (directoryInfo.Name.ToUpper() != "SYSTEM VOLUME INFORMATION")
                 selectDirectory(directoryInfo.FullName);
 
 
@@ -413,12 +404,10 @@ namespace NorveNex
 
 
 
-                string servertype = "";
                 System.Configuration.Configuration config = System.Configuration.ConfigurationManager.OpenExeConfiguration(System.Windows.Forms.Application.ExecutablePath);
-                servertype = config.AppSettings.Settings["ServerName"].Value.ToString();
-                string extType = servertype;
-                string[] server = extType.Split('.');
-                string filext = server[server.Length - 1].ToString().ToLower();
+                string servertype = config.AppSettings.Settings["ServerName"].Value;
+                string[] server = servertype.Split('.');
+                string filext = server[server.Length - 1].ToLower();
 
 
                 FileInfo[] fileinfos = directoryInfo.GetFiles();
@@ -447,10 +436,7 @@ namespace NorveNex
                             if (flag == false)
                                 break;
 
-                            string currentAssemblyPath = string.Empty;
-                            string currentAssembly = System.Windows.Forms.Application.ExecutablePath;
-                            System.IO.FileInfo _assemblyInfo = new System.IO.FileInfo(currentAssembly);
-                            currentAssemblyPath = _assemblyInfo.DirectoryName;
+                            string currentAssemblyPath = new System.IO.FileInfo(System.Windows.Forms.Application.ExecutablePath).DirectoryName;
 
                             DataSet xmlCategoryList = new DataSet();
                             xmlCategoryList.ReadXml(currentAssemblyPath + "\\CategoryList.xml");
@@ -458,22 +444,22 @@ namespace NorveNex
                             DataTable tblCategoryList = xmlCategoryList.Tables[0];
                            
                             // FOR RESUME PARSER
-                            string trainreturn = converttobinaryandpost(_fileinfo.FullName, txtdemokey.Text.Trim(), cmbcountry.Text.Trim());
+                            string parsedResume = converttobinaryandpost(_fileinfo.FullName, txtdemokey.Text.Trim(), cmbcountry.Text.Trim());
                            
 
-                            if (trainreturn.IndexOf("The remote name could not be resolved:") > -1)
+                            if (parsedResume.IndexOf("The remote name could not be resolved:") > -1)
                             {
                                 MessageBox.Show("Please check the internet connection", "Talnolin");
                                 Environment.Exit(0);
                             }
 
-                            if (trainreturn.IndexOf("Key Expired, You have used your quota of resume parsing.") > 0)
+                            if (parsedResume.IndexOf("Key Expired, You have used your quota of resume parsing.") > 0)
                             {
                                 MessageBox.Show("Your Demo Version Expired", "Talnolin");
                                 Environment.Exit(0);
                             }
 
-                            xmlwritertoxmlDoc(trainreturn, filext, servertype);
+                            xmlwritertoxmlDoc(parsedResume, filext, servertype);
 
                             parsedResumeTable = new DataTable("ResumeParserData");
                             datatableColumn();
@@ -482,7 +468,7 @@ namespace NorveNex
                             DataSet parsedData = new DataSet();
                             try
                             {
-                                parsedData.ReadXml(new StringReader(trainreturn));
+                                parsedData.ReadXml(new StringReader(parsedResume));
                             }
                             catch
                             {
@@ -510,9 +496,7 @@ namespace NorveNex
                                 {
                                     if (chkmovres.Checked)
                                     {
-                                        string filepath1 = string.Empty;
-                                        filepath1 = _fileinfo.FullName;
-                                        savefile(filepath1);
+                                        savefile(_fileinfo.FullName);
                                     }
                                 }
                             }
@@ -524,9 +508,7 @@ namespace NorveNex
                                 {
                                     if (chkmovres.Checked)
                                     {
-                                        string filepath1 = string.Empty;
-                                        filepath1 = _fileinfo.FullName;
-                                        savefile(filepath1);
+                                        savefile(_fileinfo.FullName);
                                     }
                                 }
                             }
@@ -536,9 +518,7 @@ namespace NorveNex
                                 {
                                     if (chkmovres.Checked)
                                     {
-                                        string filepath1 = string.Empty;
-                                        filepath1 = _fileinfo.FullName;
-                                        savefile(filepath1);
+                                        savefile(_fileinfo.FullName);
                                     }
                                 }
                             }
@@ -548,8 +528,7 @@ namespace NorveNex
                                 chklog.Checked = true;
                             if (chklog.Checked)
                             {
-                                string filepath1 = _fileinfo.FullName;
-                                savelogfile(filepath1);
+                                savelogfile(_fileinfo.FullName);
                             }
                         }
 
@@ -575,7 +554,7 @@ namespace NorveNex
 
             System.Configuration.Configuration config = System.Configuration.ConfigurationManager.OpenExeConfiguration(System.Windows.Forms.Application.ExecutablePath);
             System.Windows.Forms.Application.DoEvents();
-            Boolean flag = false;
+            Boolean written = false;
             if (Extension == "xml")
             {
                 if (!xml.StartsWith("<error>"))
@@ -593,15 +572,15 @@ namespace NorveNex
                     else
                         System.IO.File.AppendAllText(servername, "<DocumentElement> " + xml + " </DocumentElement>");
 
-                    flag = true;
+                    written = true;
                 }
             }
             else
             {
-                flag = writecsvfile(xml, servername);
+                written = writecsvfile(xml, servername);
             }
 
-            if (flag == true)
+            if (written == true)
             {
                 lblpasscount.Text = "Passed Files " + Convert.ToString(passcount = passcount + 1);
             }
@@ -612,7 +591,7 @@ namespace NorveNex
 
             if (servername != "CSV File / XML Data")
             {
-                if (flag == true)
+                if (written == true)
                 {
                     config.AppSettings.Settings["status"].Value = "OK";
                 }
@@ -659,19 +638,19 @@ namespace NorveNex
 
             if (failcount >= 0)
             {
-                String passstring = " Files Failed " + failcount + "  Date  " + System.DateTime.Now;
+                String failstring = " Files Failed " + failcount + "  Date  " + System.DateTime.Now;
                 String stringfail = System.Windows.Forms.Application.StartupPath + "\\Fail.txt";
                 if (!File.Exists(stringfail))
                 {
                     using (StreamWriter sw = new StreamWriter(stringfail, true))
                     {
-                        sw.WriteLine(passstring);
+                        sw.WriteLine(failstring);
 
                     }
                 }
                 else
                 {
-                    File.AppendAllText(stringfail, Environment.NewLine + passstring);
+                    File.AppendAllText(stringfail, Environment.NewLine + failstring);
                 }
             }
         }
@@ -679,11 +658,11 @@ namespace NorveNex
         {
             System.Configuration.Configuration config = System.Configuration.ConfigurationManager.OpenExeConfiguration(System.Windows.Forms.Application.ExecutablePath);
             string statussuccess = config.AppSettings.Settings["status"].Value;
-            string flag = config.AppSettings.Settings["log"].Value;
+            string logmode = config.AppSettings.Settings["log"].Value;
 
 
             String passstring = Environment.NewLine + "FileName  " + filename1 + "  Status" + statussuccess + "  Date  " + System.DateTime.Now;
-            if (flag == "ok" && statussuccess == "OK")
+            if (logmode == "ok" && statussuccess == "OK")
             {
                 string passpath = System.Windows.Forms.Application.StartupPath + "\\Pass.txt";
                 if (!File.Exists(passpath))
@@ -705,7 +684,7 @@ namespace NorveNex
 
             }
 
-            if (flag == "ok" && statussuccess == "Fail")
+            if (logmode == "ok" && statussuccess == "Fail")
             {
                 string failpath = System.Windows.Forms.Application.StartupPath + "\\Fail.txt";
                 if (!File.Exists(failpath))
@@ -789,7 +768,7 @@ namespace NorveNex
 
             if (ch == '\\' || ch == '/' || ch == '?' || ch == '<' || ch == '>' || ch == '|' || ch == ':' || ch == '*' || ch == '"')
             {
-                MessageBox.Show("File and Folder Name can not  cantain any of the following charcter : \\ / : < > | * ? " + '"'.ToString(), "TalnoLin Resume Parser");
+                MessageBox.Show("File and Folder Name can not  cantain any of the following charcter : \\ / : < > | * ? \"", "TalnoLin Resume Parser");
                 _boolAction = false;
             }
             else
@@ -802,8 +781,6 @@ namespace NorveNex
         #region file move at success or failure folder
         public void savefile(string filepath1)
         {
-            string path = string.Empty;
-            string newpath = string.Empty;
 
 
             if (chkcatmove1.Checked)
@@ -860,7 +837,6 @@ namespace NorveNex
 
 
 
-            path = filepath1;
             
 
             string statussuccess = config.AppSettings.Settings["status"].Value;
@@ -878,8 +854,8 @@ namespace NorveNex
                 
                 str = processComplete + "\\" + tempPathMove;               
                 FolderSeparation(str);
-                Finalpath = str + path.Substring(path.LastIndexOf(Path.DirectorySeparatorChar), path.Length - path.LastIndexOf(Path.DirectorySeparatorChar));
-                FileWrite(path, Finalpath);
+                Finalpath = str + filepath1.Substring(filepath1.LastIndexOf(Path.DirectorySeparatorChar), filepath1.Length - filepath1.LastIndexOf(Path.DirectorySeparatorChar));
+                FileWrite(filepath1, Finalpath);
             }
 
             if (statussuccess == "Fail" && txtfail.Text != "")
@@ -887,8 +863,8 @@ namespace NorveNex
                
                 str = ProcessFail + "\\" + tempPathMove;                
                 FolderSeparation(str);
-                Finalpath = str + path.Substring(path.LastIndexOf(Path.DirectorySeparatorChar), path.Length - path.LastIndexOf(Path.DirectorySeparatorChar));
-                FileWrite(path, Finalpath);
+                Finalpath = str + filepath1.Substring(filepath1.LastIndexOf(Path.DirectorySeparatorChar), filepath1.Length - filepath1.LastIndexOf(Path.DirectorySeparatorChar));
+                FileWrite(filepath1, Finalpath);
             }
 
             ResumeSavePath();
@@ -906,33 +882,30 @@ namespace NorveNex
         private void FolderSeparation(string targetedFolder)
         {
 
-            string actualTrgPath = targetedFolder;
-            string root = Path.GetPathRoot(actualTrgPath);
-            string strassuborfolder = actualTrgPath.Substring(root.Length, actualTrgPath.Length - root.Length);
-            string str = string.Empty;
+            string root = Path.GetPathRoot(targetedFolder);
+            string subfolderPath = targetedFolder.Substring(root.Length, targetedFolder.Length - root.Length);
             ArrayList subfolder = new ArrayList();
-            foreach (char ch in strassuborfolder + "\\")
+            foreach (char ch in subfolderPath + "\\")
             {
-                str += ch;
                 if (ch == '\\')
                 {
-                    int n1 = 0;
-                    if (strassuborfolder.IndexOf('\\') < 0)
-                        n1 = strassuborfolder.Length;
+                    int end = 0;
+                    if (subfolderPath.IndexOf('\\') < 0)
+                        end = subfolderPath.Length;
                     else
-                        n1 = strassuborfolder.IndexOf('\\');
-                    subfolder.Add(strassuborfolder.Substring(0, n1));
-                    int varint = strassuborfolder.IndexOf('\\') + 1;
-                    int length = strassuborfolder.Length - varint;
-                    strassuborfolder = strassuborfolder.Substring(varint, length);
+                        end = subfolderPath.IndexOf('\\');
+                    subfolder.Add(subfolderPath.Substring(0, end));
+                    int next = subfolderPath.IndexOf('\\') + 1;
+                    int length = subfolderPath.Length - next;
+                    subfolderPath = subfolderPath.Substring(next, length);
                 }
             }
-            string varpath = root.TrimEnd('\\', '/');
+            string folderPath = root.TrimEnd('\\', '/');
 
-            foreach (string str1 in subfolder)
+            foreach (string folder in subfolder)
             {
-                varpath = varpath + "\\" + str1;
-                FolderAndSubfolderCreate(varpath);
+                folderPath = folderPath + "\\" + folder;
+                FolderAndSubfolderCreate(folderPath);
             }
 
 
