@@ -23,16 +23,6 @@ namespace NorveNex
 
 		private void MainformEnable()
 		{
-			string check = ConfigurationSettings.AppSettings["check"].ToString();
-			string radiodirectory = ConfigurationSettings.AppSettings["radiodirectory"].ToString();
-			string radiopop = ConfigurationSettings.AppSettings["radiopop"].ToString();
-			string checksubfolder = ConfigurationSettings.AppSettings["checksubfolder"].ToString();
-			string stealth = ConfigurationSettings.AppSettings["stealth"].ToString();
-			string log = ConfigurationSettings.AppSettings["log"].ToString();
-			string storagetype = ConfigurationSettings.AppSettings["storagetype"].ToString();
-			string ssl = ConfigurationSettings.AppSettings["ssl"].ToString();
-			string message = ConfigurationSettings.AppSettings["message"].ToString();
-
 			txtsuccess.Enabled = false;
 			txtfail.Enabled = false;
 			btnpass.Enabled = false;
@@ -45,27 +35,11 @@ namespace NorveNex
 			chkSubFolder.Enabled = false;
 			radbrowse.Enabled = false;
 			txtpath.Enabled = false;
-			txtpath.Enabled = false;
 			btnbrowse.Enabled = false;
 			rbtnpop.Enabled = false;
-			txtFolderName.Enabled = false;
-			btnFolder.Enabled = false;
-			chkSubFolder.Enabled = false;
 			chklog.Enabled = false;
 			cmbOutPutOption.Enabled = false;
-			txtpath.Enabled = false;
-			btnbrowse.Enabled = false;
-			txtFolderName.Enabled = false;
-			btnFolder.Enabled = false;
-			chkSubFolder.Enabled = false;
-			rbtnpop.Enabled = false;
-			radbrowse.Enabled = false;
 			chkstealth.Enabled = false;
-			chklog.Enabled = false;
-			txtsuccess.Enabled = false;
-			txtfail.Enabled = false;
-			btnpass.Enabled = false;
-			btnbrowsefail.Enabled = false;
 			btnCategoryDefine.Enabled = false;
 			btnCategoryDefin.Enabled = false;
 
@@ -198,9 +172,7 @@ namespace NorveNex
 			chkstealth.Checked =true;
 
 			Configuration objConfig = ConfigurationManager.OpenExeConfiguration(Application.ExecutablePath);
-			string radioPop=objConfig.AppSettings.Settings["radiopop"].Value.ToString();
-			string ss= ConfigurationSettings.AppSettings["stealth"].ToString();
-			string radioDirectory= objConfig.AppSettings.Settings["radiodirectory"].Value.ToString();
+			string stealth= ConfigurationSettings.AppSettings["stealth"].ToString();
 			
 			#region force blank removal code
 			
@@ -218,8 +190,8 @@ namespace NorveNex
 			if(chkstealth.Checked)
 			
 			{
-				string x = objConfig.AppSettings.Settings["storagetype"].Value; 
-				if (x=="")
+				string storagetype = objConfig.AppSettings.Settings["storagetype"].Value; 
+				if (storagetype=="")
 				{
 					MessageBox.Show("Please select database from output option","TalnoLin Resume Parser");
 					txtdemokey.Enabled=true;
@@ -256,25 +228,24 @@ namespace NorveNex
 						mailman.PopPassword = PopPassword;
 						mailman.PopSsl = ConfigurationSettings.AppSettings["ssl"].ToString() == "ok";
 
-						long numMessages;
-						numMessages = mailman.CheckMail();
-						lblfilename.Text ="You have " + numMessages.ToString() +" new mail";
+						long numMessages = mailman.CheckMail();
+						lblfilename.Text ="You have " + numMessages +" new mail";
 				
-						if (numMessages == -1 && ss=="ok")
+						if (numMessages == -1 && stealth=="ok")
 						{
-							string mygProcesslog="Unable to connect to pop3,please enter valid enteries and also select pop3 checkbox  Date  " + System.DateTime.Now.ToString() ;
+							string processLog="Unable to connect to pop3,please enter valid enteries and also select pop3 checkbox  Date  " + System.DateTime.Now ;
 							
 							string file = System.Windows.Forms.Application.StartupPath + "\\Fail.txt";
 							if(!File.Exists(file))
 							{
-								using(StreamWriter outfile2 = new StreamWriter(file, true))
+								using(StreamWriter outfile = new StreamWriter(file, true))
 								{
-									outfile2.WriteLine(mygProcesslog);
+									outfile.WriteLine(processLog);
 								}
 							}
 							else
 							{
-								File.AppendAllText(file, System.Environment.NewLine  + mygProcesslog);
+								File.AppendAllText(file, System.Environment.NewLine  + processLog);
 							}	
 							System.Windows.Forms.Application.Exit();
 							return;
@@ -284,19 +255,19 @@ namespace NorveNex
 
 						if(bundle == null)
 						{
-							string mygProcesslog="There is no message on server  Date  " + System.DateTime.Now.ToString() ;
+							string processLog="There is no message on server  Date  " + System.DateTime.Now ;
 							
 							string file = System.Windows.Forms.Application.StartupPath + "\\Fail.txt";
 							if(!File.Exists(file))
 							{
-								using(StreamWriter outfile2 = new StreamWriter(file, true))
+								using(StreamWriter outfile = new StreamWriter(file, true))
 								{
-									outfile2.WriteLine(mygProcesslog);
+									outfile.WriteLine(processLog);
 								}
 							}
 							else
 							{
-								File.AppendAllText(file, System.Environment.NewLine  + mygProcesslog);
+								File.AppendAllText(file, System.Environment.NewLine  + processLog);
 							}	
 							System.Windows.Forms.Application.Exit();
 							return;
@@ -329,23 +300,22 @@ namespace NorveNex
 									}
 									// Save the attachment.
 									email.SaveAttachedFile(i,FilePath);
-									email.GetAttachmentFilename(i);
 
 								}
 							}
 							else
 							{
 								//To Save without attachement as .txt file . 
-								string m_txtfilename= "mail" + Regex.Match(email.Subject, "[a-zA-Z0-9]*").Value.ToString() + ".txt";
+								string txtfilename= "mail" + Regex.Match(email.Subject, "[a-zA-Z0-9]*").Value + ".txt";
 
-								if(!File.Exists( FilePath+"\\"+m_txtfilename))
+								if(!File.Exists( FilePath+"\\"+txtfilename))
 								{
-									File.AppendAllText( FilePath+"\\"+m_txtfilename,email.Body + "\r\n" + "****" + "\r\n");
+									File.AppendAllText( FilePath+"\\"+txtfilename,email.Body + "\r\n" + "****" + "\r\n");
 								}
 
 								else
 								{
-									File.AppendAllText(FilePath+"\\"+ System.DateTime.Now.Millisecond.ToString() + m_txtfilename,email.Body + "\r\n" + "****" + "\r\n");
+									File.AppendAllText(FilePath+"\\"+ System.DateTime.Now.Millisecond + txtfilename,email.Body + "\r\n" + "****" + "\r\n");
 								}
 							}
 						}
@@ -366,8 +336,8 @@ namespace NorveNex
 
 			#region Direct Pickup :
 
-			string ss1 = objConfig.AppSettings.Settings["FilePath"].Value; 
-			if(ss1 == "" && txtFolderName.Text == "")
+			string directory = objConfig.AppSettings.Settings["FilePath"].Value; 
+			if(directory == "" && txtFolderName.Text == "")
 			{
 				MessageBox.Show("Please select folder","TalnoLinoisseur resume parser");
 				txtdemokey.Enabled=true;
@@ -387,9 +357,9 @@ namespace NorveNex
 			}
 			if(txtFolderName.Text == "")
 			{
-				selectFolderAndRoot(ss1);
+				selectFolderAndRoot(directory);
 			}
-			if(txtFolderName.Text == "" && ss1=="")
+			if(txtFolderName.Text == "" && directory=="")
 			{
 				MessageBox.Show("Please select folder","TalnoLinoisseur resume parser");
 				txtdemokey.Enabled=true;
@@ -422,8 +392,8 @@ namespace NorveNex
 			#region Registration Form disabled if registered user	
 
 			txtFolderName.Text=ConfigurationSettings.AppSettings["browsedirectory"].ToString();
-			string ss= ConfigurationSettings.AppSettings["reguseremail"].ToString();
-			if(ss!="")
+			string reguseremail= ConfigurationSettings.AppSettings["reguseremail"].ToString();
+			if(reguseremail!="")
 			{
 				groupBox9.Visible=false;
 			}
@@ -442,13 +412,10 @@ namespace NorveNex
 			string checksubfolder= ConfigurationSettings.AppSettings["checksubfolder"].ToString();
 			string stealth= ConfigurationSettings.AppSettings["stealth"].ToString();
 			string log= ConfigurationSettings.AppSettings["log"].ToString();
-			string ss1= ConfigurationSettings.AppSettings["storagetype"].ToString();
 			string chkcitymove=ConfigurationSettings.AppSettings["chkCity1"].ToString();
 			txtpath.Text = ConfigurationSettings.AppSettings["FilePath"].ToString();
-			string ssl= ConfigurationSettings.AppSettings["ssl"].ToString();
-			string message= ConfigurationSettings.AppSettings["message"].ToString();
 			string google= ConfigurationSettings.AppSettings["chkgoogleapi"].ToString();
-			string chkmovfo2= ConfigurationSettings.AppSettings["chkmovfol"].ToString();
+			string chkmovfol= ConfigurationSettings.AppSettings["chkmovfol"].ToString();
 
 			
 			cmbOutPutOption.SelectedItem = ConfigurationSettings.AppSettings["storagetype"].ToString();
@@ -515,7 +482,7 @@ namespace NorveNex
 				txtsuccess.Enabled = true;
 
 			}
-			if(chkmovfo2 == "ok")
+			if(chkmovfol == "ok")
 			{
 				chkmovres.Checked = true;
 				panelfolmov.Enabled =true;
@@ -620,9 +587,9 @@ namespace NorveNex
 		#region checkbox Duplicate dependency
 		private void chkDuplicate_CheckedChanged(object sender, System.EventArgs e)
 		{
-			bool flgforMSG=chkDuplicate.Checked;
+			bool wasChecked=chkDuplicate.Checked;
 			 chkduplicateEntry();
-			 if(flgforMSG != chkDuplicate.Checked)
+			 if(wasChecked != chkDuplicate.Checked)
 			 {
 				 MessageBox.Show ("This option required either E-Mail or Phone to be selected. Please select any one of them","TalnoLin Resume Parser");
 			 }
@@ -631,9 +598,6 @@ namespace NorveNex
 		#region Folder Button for select folder for backup
 		private void btnFolder_Click(object sender, System.EventArgs e)
 		{
-			Configuration objConfig = ConfigurationManager.OpenExeConfiguration(Application.ExecutablePath);
-			string serverName = objConfig.AppSettings.Settings["ServerName"].Value;
-
 			if(radbrowse.Checked)
 			{
 				FolderBrowserDialog Browsedirectory = new FolderBrowserDialog(); 
@@ -641,7 +605,7 @@ namespace NorveNex
 				if(Browsedirectory.ShowDialog() == DialogResult.OK)
 				{
 
-					txtFolderName.Text =Browsedirectory.SelectedPath.ToString(); 
+					txtFolderName.Text =Browsedirectory.SelectedPath; 
 					Browsedirectory.SelectedPath = txtFolderName.Text;
 
 				}
@@ -684,7 +648,7 @@ namespace NorveNex
 
 				if(Browsedirectory.ShowDialog() == DialogResult.OK)
 				{
-					txtsuccess.Text =Browsedirectory.SelectedPath.ToString(); 
+					txtsuccess.Text =Browsedirectory.SelectedPath; 
 					Browsedirectory.RootFolder = Environment.SpecialFolder.Personal;
 
 				}
@@ -707,7 +671,7 @@ namespace NorveNex
 
 				if(Browsedirectory.ShowDialog() == DialogResult.OK)
 				{
-					txtfail.Text =Browsedirectory.SelectedPath.ToString(); 
+					txtfail.Text =Browsedirectory.SelectedPath; 
 					Browsedirectory.RootFolder = Environment.SpecialFolder.Personal;
 				}
 			}
@@ -738,7 +702,7 @@ namespace NorveNex
 
 				if(Browsedirectory.ShowDialog() == DialogResult.OK)
 				{
-					txtpath.Text =Browsedirectory.SelectedPath.ToString(); 
+					txtpath.Text =Browsedirectory.SelectedPath; 
 					Browsedirectory.SelectedPath = txtpath.Text;
 
 				}
@@ -769,13 +733,11 @@ namespace NorveNex
 			{
 				radbrowse.Checked = false;
 				txtpath.Enabled=true;
-				txtpath.Enabled=true;
 				btnbrowse.Enabled=true;
 				rbtnpop.Checked=true;
 				
 				btnCategoryDefin.Enabled=true;
 				
-				radbrowse.Checked=false;				
 				btnserveremailinof.Enabled =true;
 			}
 		}
@@ -799,7 +761,6 @@ namespace NorveNex
 				btnFolder.Enabled = true;
 				chkSubFolder.Enabled = true;
 				radbrowse.Checked=true;
-				rbtnpop.Checked=false;
 
 				btnCategoryDefine.Enabled=true;
 				
@@ -811,15 +772,15 @@ namespace NorveNex
 
 		private void btnhelp_Click(object sender, System.EventArgs e)
 		{
-			string s= ConfigurationManager.AppSettings["support"].ToString();
-			System.Diagnostics.Process.Start (s);
+			string support= ConfigurationManager.AppSettings["support"].ToString();
+			System.Diagnostics.Process.Start (support);
 		}
 		#region button for index caegory
 		private void btnCategoryDefin_Click(object sender, System.EventArgs e)
 		{
-			FrmCategory frmccc = new FrmCategory();
-			frmccc.ShowDialog();
-			frmccc.Dispose();
+			FrmCategory frmcategory = new FrmCategory();
+			frmcategory.ShowDialog();
+			frmcategory.Dispose();
 		}
 		#endregion
 		#region button for Category
