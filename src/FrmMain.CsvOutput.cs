@@ -62,12 +62,9 @@ namespace NorveNex
 		private bool writecsvfile(String xml, String outputfile)
 		{
 			DataSet data = new DataSet();
-			DataTable table1 = new DataTable("ResumeParserData");
-			StringReader strmXml = new StringReader(xml);
-			data.ReadXml(strmXml);
-			DataTable table2 = new DataTable();
+			data.ReadXml(new StringReader(xml));
 
-			if (data.Tables.Count > 0 && data.Tables[0].ToString() != "error")
+			if (data.Tables.Count > 0 && data.Tables[0].TableName != "error")
 			{
 				if (data.Tables["ResumeParserData"].Columns[0].ColumnName.ToUpper() != "ERROR")
 				{
@@ -76,25 +73,25 @@ namespace NorveNex
 					ArrayList columnlist = new ArrayList();
 					foreach (DataColumn myColumn in data.Tables["ResumeParserData"].Columns)
 					{
-						if (myColumn.ColumnName.ToString() != "ResumeParserData_Id")
+						if (myColumn.ColumnName != "ResumeParserData_Id")
 						{
-							columnlist.Add(myColumn.ColumnName.ToString());
+							columnlist.Add(myColumn.ColumnName);
 						}
 					}
 
 
 					StringBuilder WorkExperience = new StringBuilder();
 					StringBuilder EducationSplit = new StringBuilder();
-					int count1 = 0;
-					int count2 = 0;
+					int educationCount = 0;
+					int workCount = 0;
 					for (int i = 0; i < data.Tables.Count; i++)
 					{
-						if (data.Tables[i].TableName.ToString() == "EducationSplit")
+						if (data.Tables[i].TableName == "EducationSplit")
 						{
 							foreach (DataRow myrow in data.Tables[i].Rows)
 							{
-								count1 = count1 + 1;
-								if (count1 <= 3)
+								educationCount = educationCount + 1;
+								if (educationCount <= 3)
 								{
 									EducationSplit.Append(",\"" + Regex.Replace(myrow["University"].ToString().Replace("\"", ""), @"[\r\n\t]+", " ") + "\"");
 									EducationSplit.Append(",\"" + Regex.Replace(myrow["Degree"].ToString().Replace("\"", ""), @"[\r\n\t]+", " ") + "\"");
@@ -103,12 +100,12 @@ namespace NorveNex
 							}
 						}
 
-						if (data.Tables[i].TableName.ToString() == "WorkHistory")
+						if (data.Tables[i].TableName == "WorkHistory")
 						{
 							foreach (DataRow myrow in data.Tables[i].Rows)
 							{
-								count2 = count2 + 1;
-								if (count2 <= 3)
+								workCount = workCount + 1;
+								if (workCount <= 3)
 								{
 									WorkExperience.Append(",\"" + Regex.Replace(myrow["Employer"].ToString().Replace("\"", ""), @"[\r\n\t]+", " ") + "\"");
 									WorkExperience.Append(",\"" + Regex.Replace(myrow["JobProfile"].ToString().Replace("\"", ""), @"[\r\n\t]+", " ") + "\"");
@@ -117,14 +114,14 @@ namespace NorveNex
 							}
 						}
 					}//for
-					for (int j = 0; j < 3 - count1; j++)
+					for (int j = 0; j < 3 - educationCount; j++)
 					{
 						EducationSplit.Append(",\" \"");
 						EducationSplit.Append(",\" \"");
 						EducationSplit.Append(",\" \"");
 					}
 
-					for (int j = 0; j < 3 - count2; j++)
+					for (int j = 0; j < 3 - workCount; j++)
 					{
 						WorkExperience.Append(",\" \"");
 						WorkExperience.Append(",\" \"");
@@ -133,11 +130,11 @@ namespace NorveNex
 					if (!File.Exists(outputfile))
 					{
 						StringBuilder colname = new StringBuilder();
-						foreach (String str1 in columnlist)
+						foreach (String column in columnlist)
 						{
-							if (str1 != "HtmlDetailResume")
+							if (column != "HtmlDetailResume")
 							{
-								colname.Append("\"" + str1 + "\",");
+								colname.Append("\"" + column + "\",");
 							}
 						}
 

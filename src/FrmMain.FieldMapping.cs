@@ -35,56 +35,49 @@ namespace NorveNex
         private void selectcontrol()
         {
             Configuration objConfigure = ConfigurationManager.OpenExeConfiguration(Application.ExecutablePath);
-            selectedControl = objConfigure.AppSettings.Settings["storagetype"].Value.ToString();
+            selectedControl = objConfigure.AppSettings.Settings["storagetype"].Value;
          
-            switch (selectedControl.ToString())
+            switch (selectedControl)
             {
                     case "CSV File / XML Data":
                     msExelFileSave.Location = new Point(10, 10);
                     msExelFileSave.Size = new Size(510, 150);
                     outboxBox.Controls.Add(msExelFileSave);
-                    selectedControl = "CSV File / XML Data";
                     break;
                 case "Ms Access":
 
                     msAcess.Location = new Point(5, 10);
                     msAcess.Size = new Size(510, 150);
                     outboxBox.Controls.Add(msAcess);
-                    selectedControl = "Ms Access";
                     break;
                 case "Sql Database":
 
                     sqlData.Location = new Point(5, 10);
                     sqlData.Size = new Size(510, 150);
                     outboxBox.Controls.Add(sqlData);
-                    selectedControl = "Sql Database";
                     break;
                 case "ODBC":
 
                     odbcdatabase.Location = new Point(5, 10);
                     odbcdatabase.Size = new Size(510, 150);
                     outboxBox.Controls.Add(odbcdatabase);
-                    selectedControl = "ODBC";
                     break;
                 case "Excel Export 2007":
                     excelExport2007.Location = new Point(5, 10);
                     excelExport2007.Size = new Size(510, 150);
                     outboxBox.Controls.Add(excelExport2007);
-                    selectedControl = "Excel Export 2007";
                     break;
                 case "SugarCRM":
 
                     sugar.Location = new Point(5, 10);
                     sugar.Size = new Size(510, 150);
                     outboxBox.Controls.Add(sugar);
-                    selectedControl = "SugarCRM";
                     break;
                 case "ZohoCRM":
 
                     zohoCRM.Location = new Point(5, 10);
                     zohoCRM.Size = new Size(510, 150);
                     outboxBox.Controls.Add(zohoCRM);
-                    selectedControl = "ZohoCRM";
                     break;
 
 
@@ -93,7 +86,6 @@ namespace NorveNex
                     actSagCrm.Location = new Point(5, 10);
                     actSagCrm.Size = new Size(510, 150);
                     outboxBox.Controls.Add(actSagCrm);
-                    selectedControl = "Act By Sage CRM";
                     break;
 
             }
@@ -126,7 +118,6 @@ namespace NorveNex
             cmbMaritalStatus.Items.Clear();
             cmbPassportNo.Items.Clear();
             cmbDateOfBirth.Items.Clear();
-            cmbExperience.Items.Clear();
             cmbCurrentEmployer.Items.Clear();
             cmbCurrentSalary.Items.Clear();
             cmbExpectedSalary.Items.Clear();
@@ -972,11 +963,11 @@ namespace NorveNex
         private string HexacharacterRemove(string str)
         {
             MatchCollection mc = Regex.Matches(str, @"\&#[xX][0-9a-fA-F]+;");
-            string ss;
+            string ascii;
             foreach (Match m in mc)
             {
-                ss = HexString2Ascii(m.Value.ToString().Substring(3, m.Value.ToString().Length - 4));
-                str = str.Replace(m.Value.ToString(), ss);
+                ascii = HexString2Ascii(m.Value.Substring(3, m.Value.Length - 4));
+                str = str.Replace(m.Value, ascii);
             }
 
             return htmlSpecialCharacterRemove(str);
@@ -1142,8 +1133,7 @@ namespace NorveNex
                 }
 
                 btnSubmit.Enabled = false;
-                string adminMailBody = string.Empty;
-                adminMailBody = "Hello Mr.Smith, \n\n";
+                string adminMailBody = "Hello Mr.Smith, \n\n";
                 adminMailBody = adminMailBody + "Me (" + txtreguser.Text + ")\n\n";
                 adminMailBody += "Just regigister for your Demo Talnolin Parser. \n";
                 adminMailBody += "Please provide me the Demo Key \n.My email id is  " + txtemail.Text.Trim() + "  and my phone number is " + txtregphone.Text.Trim();
@@ -1226,8 +1216,7 @@ namespace NorveNex
                 smtpServer.BCCEMail = bcc;
                 smtpServer.Subject = subject;
                 smtpServer.Body = message;
-                bool smtpResult = smtpServer.SendMail(flag);
-                return smtpResult;
+                return smtpServer.SendMail(flag);
             }
             catch (Exception er)
             {

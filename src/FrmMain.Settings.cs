@@ -525,7 +525,6 @@ namespace NorveNex
             ConfigurationManager.RefreshSection("appSettings");
             msExelFileSave.setvalue();
             ConfigurationManager.RefreshSection("appSettings");
-            ConfigurationSettings.AppSettings["storagetype"].ToString();            
             setvalue();
             setlatestconfig();
         }
