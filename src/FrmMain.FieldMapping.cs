@@ -7,7 +7,6 @@ using System.Resources;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using System.Net.Sockets;
-using NorveNex;
 using NorveNex.Utility;
 using Chilkat;
 using System.Configuration;
@@ -16,14 +15,11 @@ using System.Runtime.CompilerServices;
 using System.Diagnostics.CodeAnalysis;
 using System.Diagnostics.Contracts;
 using System.Security.Permissions;
-using System.Text.RegularExpressions;
 using System.Data.SqlClient;
 using MySql.Data.MySqlClient;
-using System.Data;
 using System.Data.OleDb;
 using System.Data.Odbc;
 using System.Drawing;
-using System.ComponentModel;
 
 namespace NorveNex
 {

@@ -10,7 +10,6 @@ using System.Threading;
 using System.Windows.Forms;
 using NorveNex.Common;
 using NorveNex.Properties;
-using NorveNex;
 using Talnolincore;
 using System.Xml.Serialization;
 
