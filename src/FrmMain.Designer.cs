@@ -45,7 +45,7 @@ namespace NorveNex
             this.chkstealth = new System.Windows.Forms.CheckBox();
             this.groupBox5 = new System.Windows.Forms.GroupBox();
             this.lblConnecting = new System.Windows.Forms.Label();
-            this.btnserveremailinof = new System.Windows.Forms.Button();
+            this.btnserveremailinfo = new System.Windows.Forms.Button();
             this.btnCategoryDefin = new System.Windows.Forms.Button();
             this.rbtnpop = new System.Windows.Forms.RadioButton();
             this.btnbrowse = new System.Windows.Forms.Button();
@@ -133,7 +133,7 @@ namespace NorveNex
             this.chkGender = new System.Windows.Forms.CheckBox();
             this.cmbNationality = new System.Windows.Forms.ComboBox();
             this.cmbFatherName = new System.Windows.Forms.ComboBox();
-            this.chkFatherNmae = new System.Windows.Forms.CheckBox();
+            this.chkFatherName = new System.Windows.Forms.CheckBox();
             this.cmbMiddleName = new System.Windows.Forms.ComboBox();
             this.chkMiddleName = new System.Windows.Forms.CheckBox();
             this.chkDetailResume = new System.Windows.Forms.CheckBox();
@@ -165,7 +165,7 @@ namespace NorveNex
             this.cmbExperience = new System.Windows.Forms.ComboBox();
             this.cmbQualification = new System.Windows.Forms.ComboBox();
             this.cmbSkills = new System.Windows.Forms.ComboBox();
-            this.gbStopDublicate = new System.Windows.Forms.GroupBox();
+            this.gbStopDuplicate = new System.Windows.Forms.GroupBox();
             this.txtInsertType = new System.Windows.Forms.ComboBox();
             this.label20 = new System.Windows.Forms.Label();
             this.txtindex = new System.Windows.Forms.ComboBox();
@@ -208,7 +208,7 @@ namespace NorveNex
             this.groupBox2.SuspendLayout();
             this.outboxBox.SuspendLayout();
             this.pnlFieldsSelection.SuspendLayout();
-            this.gbStopDublicate.SuspendLayout();
+            this.gbStopDuplicate.SuspendLayout();
             this.groupBox3.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pictLogo)).BeginInit();
             this.groupBox9.SuspendLayout();
@@ -497,7 +497,7 @@ namespace NorveNex
             this.groupBox5.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(210)))), ((int)(((byte)(234)))), ((int)(((byte)(244)))));
             this.groupBox5.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.groupBox5.Controls.Add(this.lblConnecting);
-            this.groupBox5.Controls.Add(this.btnserveremailinof);
+            this.groupBox5.Controls.Add(this.btnserveremailinfo);
             this.groupBox5.Controls.Add(this.btnCategoryDefin);
             this.groupBox5.Controls.Add(this.rbtnpop);
             this.groupBox5.Controls.Add(this.btnbrowse);
@@ -519,19 +519,19 @@ namespace NorveNex
             this.lblConnecting.Text = "Please wait Connection Is establishing ....";
             this.lblConnecting.Visible = false;
             // 
-            // btnserveremailinof
+            // btnserveremailinfo
             // 
-            this.btnserveremailinof.BackgroundImage = global::NorveNex.Properties.Resources.categorize;
-            this.btnserveremailinof.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.btnserveremailinof.FlatAppearance.BorderSize = 0;
-            this.btnserveremailinof.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.btnserveremailinof.Location = new System.Drawing.Point(114, 57);
-            this.btnserveremailinof.Name = "btnserveremailinof";
-            this.btnserveremailinof.Size = new System.Drawing.Size(190, 23);
-            this.btnserveremailinof.TabIndex = 17;
-            this.btnserveremailinof.Text = "EMail List Add /Edit";
-            this.btnserveremailinof.UseVisualStyleBackColor = true;
-            this.btnserveremailinof.Click += new System.EventHandler(this.btnserveremailinof_Click);
+            this.btnserveremailinfo.BackgroundImage = global::NorveNex.Properties.Resources.categorize;
+            this.btnserveremailinfo.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.btnserveremailinfo.FlatAppearance.BorderSize = 0;
+            this.btnserveremailinfo.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnserveremailinfo.Location = new System.Drawing.Point(114, 57);
+            this.btnserveremailinfo.Name = "btnserveremailinfo";
+            this.btnserveremailinfo.Size = new System.Drawing.Size(190, 23);
+            this.btnserveremailinfo.TabIndex = 17;
+            this.btnserveremailinfo.Text = "EMail List Add /Edit";
+            this.btnserveremailinfo.UseVisualStyleBackColor = true;
+            this.btnserveremailinfo.Click += new System.EventHandler(this.btnserveremailinfo_Click);
             // 
             // btnCategoryDefin
             // 
@@ -826,7 +826,7 @@ namespace NorveNex
             // 
             this.outboxBox.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(25)))), ((int)(((byte)(191)))), ((int)(((byte)(225)))));
             this.outboxBox.Controls.Add(this.pnlFieldsSelection);
-            this.outboxBox.Controls.Add(this.gbStopDublicate);
+            this.outboxBox.Controls.Add(this.gbStopDuplicate);
             this.outboxBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.outboxBox.ForeColor = System.Drawing.SystemColors.ControlDarkDark;
             this.outboxBox.Location = new System.Drawing.Point(5, 26);
@@ -900,7 +900,7 @@ namespace NorveNex
             this.pnlFieldsSelection.Controls.Add(this.chkGender);
             this.pnlFieldsSelection.Controls.Add(this.cmbNationality);
             this.pnlFieldsSelection.Controls.Add(this.cmbFatherName);
-            this.pnlFieldsSelection.Controls.Add(this.chkFatherNmae);
+            this.pnlFieldsSelection.Controls.Add(this.chkFatherName);
             this.pnlFieldsSelection.Controls.Add(this.cmbMiddleName);
             this.pnlFieldsSelection.Controls.Add(this.chkMiddleName);
             this.pnlFieldsSelection.Controls.Add(this.chkDetailResume);
@@ -1212,7 +1212,7 @@ namespace NorveNex
             this.chkskillSegrigation.TabIndex = 75;
             this.chkskillSegrigation.Text = "Skill Segregation";
             this.chkskillSegrigation.UseVisualStyleBackColor = true;
-            this.chkskillSegrigation.CheckedChanged += new System.EventHandler(this.chkskillSegration_CheckedChanged);
+            this.chkskillSegrigation.CheckedChanged += new System.EventHandler(this.chkskillSegrigation_CheckedChanged);
             // 
             // chkGapPeriod
             // 
@@ -1552,7 +1552,7 @@ namespace NorveNex
             this.chkNationality.TabIndex = 9;
             this.chkNationality.Text = "&Nationality";
             this.chkNationality.UseVisualStyleBackColor = true;
-            this.chkNationality.CheckedChanged += new System.EventHandler(this.chkNatility_CheckedChanged);
+            this.chkNationality.CheckedChanged += new System.EventHandler(this.chkNationality_CheckedChanged);
             // 
             // cmbExpectedSalary
             // 
@@ -1724,20 +1724,20 @@ namespace NorveNex
             this.cmbFatherName.Size = new System.Drawing.Size(354, 21);
             this.cmbFatherName.TabIndex = 8;
             // 
-            // chkFatherNmae
+            // chkFatherName
             // 
-            this.chkFatherNmae.AutoSize = true;
-            this.chkFatherNmae.Checked = true;
-            this.chkFatherNmae.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.chkFatherNmae.Enabled = false;
-            this.chkFatherNmae.ForeColor = System.Drawing.SystemColors.ControlDarkDark;
-            this.chkFatherNmae.Location = new System.Drawing.Point(4, 132);
-            this.chkFatherNmae.Name = "chkFatherNmae";
-            this.chkFatherNmae.Size = new System.Drawing.Size(107, 17);
-            this.chkFatherNmae.TabIndex = 7;
-            this.chkFatherNmae.Text = "&Father\'s Name";
-            this.chkFatherNmae.UseVisualStyleBackColor = true;
-            this.chkFatherNmae.CheckedChanged += new System.EventHandler(this.chkFatherNmae_CheckedChanged);
+            this.chkFatherName.AutoSize = true;
+            this.chkFatherName.Checked = true;
+            this.chkFatherName.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.chkFatherName.Enabled = false;
+            this.chkFatherName.ForeColor = System.Drawing.SystemColors.ControlDarkDark;
+            this.chkFatherName.Location = new System.Drawing.Point(4, 132);
+            this.chkFatherName.Name = "chkFatherName";
+            this.chkFatherName.Size = new System.Drawing.Size(107, 17);
+            this.chkFatherName.TabIndex = 7;
+            this.chkFatherName.Text = "&Father\'s Name";
+            this.chkFatherName.UseVisualStyleBackColor = true;
+            this.chkFatherName.CheckedChanged += new System.EventHandler(this.chkFatherName_CheckedChanged);
             // 
             // cmbMiddleName
             // 
@@ -2122,19 +2122,19 @@ namespace NorveNex
             this.cmbSkills.Size = new System.Drawing.Size(354, 21);
             this.cmbSkills.TabIndex = 34;
             // 
-            // gbStopDublicate
+            // gbStopDuplicate
             // 
-            this.gbStopDublicate.Controls.Add(this.txtInsertType);
-            this.gbStopDublicate.Controls.Add(this.label20);
-            this.gbStopDublicate.Controls.Add(this.txtindex);
-            this.gbStopDublicate.Controls.Add(this.chkDuplicate);
-            this.gbStopDublicate.Location = new System.Drawing.Point(6, 527);
-            this.gbStopDublicate.Margin = new System.Windows.Forms.Padding(0);
-            this.gbStopDublicate.Name = "gbStopDublicate";
-            this.gbStopDublicate.Padding = new System.Windows.Forms.Padding(0);
-            this.gbStopDublicate.Size = new System.Drawing.Size(516, 32);
-            this.gbStopDublicate.TabIndex = 0;
-            this.gbStopDublicate.TabStop = false;
+            this.gbStopDuplicate.Controls.Add(this.txtInsertType);
+            this.gbStopDuplicate.Controls.Add(this.label20);
+            this.gbStopDuplicate.Controls.Add(this.txtindex);
+            this.gbStopDuplicate.Controls.Add(this.chkDuplicate);
+            this.gbStopDuplicate.Location = new System.Drawing.Point(6, 527);
+            this.gbStopDuplicate.Margin = new System.Windows.Forms.Padding(0);
+            this.gbStopDuplicate.Name = "gbStopDuplicate";
+            this.gbStopDuplicate.Padding = new System.Windows.Forms.Padding(0);
+            this.gbStopDuplicate.Size = new System.Drawing.Size(516, 32);
+            this.gbStopDuplicate.TabIndex = 0;
+            this.gbStopDuplicate.TabStop = false;
             // 
             // txtInsertType
             // 
@@ -2497,8 +2497,8 @@ namespace NorveNex
             this.outboxBox.ResumeLayout(false);
             this.pnlFieldsSelection.ResumeLayout(false);
             this.pnlFieldsSelection.PerformLayout();
-            this.gbStopDublicate.ResumeLayout(false);
-            this.gbStopDublicate.PerformLayout();
+            this.gbStopDuplicate.ResumeLayout(false);
+            this.gbStopDuplicate.PerformLayout();
             this.groupBox3.ResumeLayout(false);
             this.groupBox3.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pictLogo)).EndInit();

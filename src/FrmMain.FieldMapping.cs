@@ -36,15 +36,15 @@ namespace NorveNex
             switch (selectedControl)
             {
                     case "CSV File / XML Data":
-                    msExelFileSave.Location = new Point(10, 10);
-                    msExelFileSave.Size = new Size(510, 150);
-                    outboxBox.Controls.Add(msExelFileSave);
+                    msExcelFileSave.Location = new Point(10, 10);
+                    msExcelFileSave.Size = new Size(510, 150);
+                    outboxBox.Controls.Add(msExcelFileSave);
                     break;
                 case "Ms Access":
 
-                    msAcess.Location = new Point(5, 10);
-                    msAcess.Size = new Size(510, 150);
-                    outboxBox.Controls.Add(msAcess);
+                    msAccess.Location = new Point(5, 10);
+                    msAccess.Size = new Size(510, 150);
+                    outboxBox.Controls.Add(msAccess);
                     break;
                 case "Sql Database":
 
@@ -705,7 +705,7 @@ namespace NorveNex
             }
         }
 
-        private  void chkNatility_CheckedChanged(object sender, EventArgs e)
+        private  void chkNationality_CheckedChanged(object sender, EventArgs e)
         {
             if (chkNationality.Checked == true)
             {
@@ -720,10 +720,10 @@ namespace NorveNex
             }
         }
 
-        private void chkFatherNmae_CheckedChanged(object sender, EventArgs e)
+        private void chkFatherName_CheckedChanged(object sender, EventArgs e)
         {
 
-            if (chkFatherNmae.Checked == true)
+            if (chkFatherName.Checked == true)
             {
                 if (cmbOutPutOption.Text != "CSV File / XML Data")
                 {
@@ -901,7 +901,7 @@ namespace NorveNex
 
 
         #region extra detailint
-        private  void chkskillSegration_CheckedChanged(object sender, EventArgs e)
+        private  void chkskillSegrigation_CheckedChanged(object sender, EventArgs e)
         {
             if (chkskillSegrigation.Checked == true)
             {
@@ -999,8 +999,8 @@ namespace NorveNex
 
 
 
-        #region btnserveremailinof_Click
-        private void btnserveremailinof_Click(object sender, EventArgs e)
+        #region btnserveremailinfo_Click
+        private void btnserveremailinfo_Click(object sender, EventArgs e)
         {
             MultipleEMail frmemail = new MultipleEMail();
             frmemail.ShowDialog();

@@ -79,7 +79,7 @@ namespace NorveNex
             config.AppSettings.Settings["chkSkills"].Value = chkSkills.Checked.ToString();
             config.AppSettings.Settings["chkQualification"].Value = chkQualification.Checked.ToString();
             config.AppSettings.Settings["chkExperience"].Value = chkExperience.Checked.ToString();
-            config.AppSettings.Settings["chkFatherName"].Value = chkFatherNmae.Checked.ToString();
+            config.AppSettings.Settings["chkFatherName"].Value = chkFatherName.Checked.ToString();
             config.AppSettings.Settings["chkMiddleName"].Value = chkMiddleName.Checked.ToString();
             config.AppSettings.Settings["chkNationality"].Value = chkNationality.Checked.ToString();
             config.AppSettings.Settings["chkGender"].Value = chkGender.Checked.ToString();
@@ -125,78 +125,78 @@ namespace NorveNex
             {
                 case "CSV File / XML Data":
 
-                    this.msExelFileSave.Location = new System.Drawing.Point(5, 10);
-                    this.msExelFileSave.Size = new System.Drawing.Size(510, 150);
-                    outboxBox.Controls.Add(msExelFileSave);
+                    this.msExcelFileSave.Location = new System.Drawing.Point(5, 10);
+                    this.msExcelFileSave.Size = new System.Drawing.Size(510, 150);
+                    outboxBox.Controls.Add(msExcelFileSave);
                     selectedControl = "CSV File / XML Data";
                     DisableAll();  
                     break;
                 case "Excel Export 2007":
 
-                    this.msExelFileSave.Location = new System.Drawing.Point(5, 10);
-                    this.msExelFileSave.Size = new System.Drawing.Size(510, 150);
-                    outboxBox.Controls.Add(msExelFileSave);
+                    this.msExcelFileSave.Location = new System.Drawing.Point(5, 10);
+                    this.msExcelFileSave.Size = new System.Drawing.Size(510, 150);
+                    outboxBox.Controls.Add(msExcelFileSave);
                     selectedControl = "CSV File / XML Data";
                     DisableAll();
                     break;
 
                 case "Ms Access":
                     
-                    this.msExelFileSave.Location = new System.Drawing.Point(5, 10);
-                    this.msExelFileSave.Size = new System.Drawing.Size(510, 150);
-                    outboxBox.Controls.Add(msExelFileSave);
+                    this.msExcelFileSave.Location = new System.Drawing.Point(5, 10);
+                    this.msExcelFileSave.Size = new System.Drawing.Size(510, 150);
+                    outboxBox.Controls.Add(msExcelFileSave);
                     selectedControl = "CSV File / XML Data";
                     DisableAll();
                     break;
 
                 case "Sql Database":
 
-                    this.msExelFileSave.Location = new System.Drawing.Point(5, 10);
-                    this.msExelFileSave.Size = new System.Drawing.Size(510, 150);
-                    outboxBox.Controls.Add(msExelFileSave);
+                    this.msExcelFileSave.Location = new System.Drawing.Point(5, 10);
+                    this.msExcelFileSave.Size = new System.Drawing.Size(510, 150);
+                    outboxBox.Controls.Add(msExcelFileSave);
                     selectedControl = "CSV File / XML Data";
                     DisableAll();
                     break;
 
                 case "ODBC":
 
-                    this.msExelFileSave.Location = new System.Drawing.Point(5, 10);
-                    this.msExelFileSave.Size = new System.Drawing.Size(510, 150);
-                    outboxBox.Controls.Add(msExelFileSave);
+                    this.msExcelFileSave.Location = new System.Drawing.Point(5, 10);
+                    this.msExcelFileSave.Size = new System.Drawing.Size(510, 150);
+                    outboxBox.Controls.Add(msExcelFileSave);
                     selectedControl = "CSV File / XML Data";
                     DisableAll();
                     break;
 
                 case "SugarCRM":
 
-                    this.msExelFileSave.Location = new System.Drawing.Point(5, 10);
-                    this.msExelFileSave.Size = new System.Drawing.Size(510, 150);
-                    outboxBox.Controls.Add(msExelFileSave);
+                    this.msExcelFileSave.Location = new System.Drawing.Point(5, 10);
+                    this.msExcelFileSave.Size = new System.Drawing.Size(510, 150);
+                    outboxBox.Controls.Add(msExcelFileSave);
                     selectedControl = "CSV File / XML Data";
                     DisableAll();
                     break;
                 case "ZohoCRM":
 
-                    this.msExelFileSave.Location = new System.Drawing.Point(5, 10);
-                    this.msExelFileSave.Size = new System.Drawing.Size(510, 150);
-                    outboxBox.Controls.Add(msExelFileSave);
+                    this.msExcelFileSave.Location = new System.Drawing.Point(5, 10);
+                    this.msExcelFileSave.Size = new System.Drawing.Size(510, 150);
+                    outboxBox.Controls.Add(msExcelFileSave);
                     selectedControl = "CSV File / XML Data";
                     DisableAll();
                     break;
 
                 case "Act By Sage CRM":
 
-                    this.msExelFileSave.Location = new System.Drawing.Point(5, 10);
-                    this.msExelFileSave.Size = new System.Drawing.Size(510, 150);
-                    outboxBox.Controls.Add(msExelFileSave);
+                    this.msExcelFileSave.Location = new System.Drawing.Point(5, 10);
+                    this.msExcelFileSave.Size = new System.Drawing.Size(510, 150);
+                    outboxBox.Controls.Add(msExcelFileSave);
                     selectedControl = "CSV File / XML Data";
                     DisableAll();
                     break;
                 case "Oracle":
 
-                    this.msExelFileSave.Location = new System.Drawing.Point(5, 10);
-                    this.msExelFileSave.Size = new System.Drawing.Size(510, 150);
-                    outboxBox.Controls.Add(msExelFileSave);
+                    this.msExcelFileSave.Location = new System.Drawing.Point(5, 10);
+                    this.msExcelFileSave.Size = new System.Drawing.Size(510, 150);
+                    outboxBox.Controls.Add(msExcelFileSave);
                     selectedControl = "CSV File / XML Data";
                     DisableAll();
                     break;
@@ -208,11 +208,11 @@ namespace NorveNex
         private void ClearSelectedControl()
         {
             if (selectedControl == "CSV File / XML Data")
-                outboxBox.Controls.Remove(msExelFileSave);
+                outboxBox.Controls.Remove(msExcelFileSave);
             if (selectedControl == "Excel Export 2007")
                 outboxBox.Controls.Remove(excelExport2007);
             if (selectedControl == "Ms Access")
-                outboxBox.Controls.Remove(msAcess);
+                outboxBox.Controls.Remove(msAccess);
             if (selectedControl == "Sql Database")
                 outboxBox.Controls.Remove(sqlData);
             if (selectedControl == "ODBC")
@@ -715,7 +715,7 @@ namespace NorveNex
         }
         public bool savemsaccess()
         {
-            return WriteResumeData.saveMsAcess();
+            return WriteResumeData.saveMsAccess();
         }
         public bool saveExcelExport()
         {
@@ -724,7 +724,7 @@ namespace NorveNex
         }
         public bool saveexcel(String fileName)
         {
-            return msExelFileSave.SaveExcel(fileName);
+            return msExcelFileSave.SaveExcel(fileName);
         }
         public bool saveodbc()
         {

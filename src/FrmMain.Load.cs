@@ -53,7 +53,7 @@ namespace NorveNex
 			}
 			if(cmbOutPutOption.Text == "CSV File / XML Data")
 			{
-				msExelFileSave.FormEnable();
+				msExcelFileSave.FormEnable();
 			}
 
 		}
@@ -504,7 +504,7 @@ namespace NorveNex
 				rbtnpop.Checked =true;
 				radbrowse.Checked =false;
 
-				btnserveremailinof.Enabled =true;
+				btnserveremailinfo.Enabled =true;
 
 				chkSubFolder.Enabled = false;
 				txtFolderName.Enabled = false;
@@ -727,7 +727,7 @@ namespace NorveNex
 				btnbrowse.Enabled=false;
 				rbtnpop.Checked=false;
 				btnCategoryDefin.Enabled=false;
-				btnserveremailinof.Enabled =false;
+				btnserveremailinfo.Enabled =false;
 			}
 			if(rbtnpop.Checked&&rbtnpop.Enabled)
 			{
@@ -738,7 +738,7 @@ namespace NorveNex
 				
 				btnCategoryDefin.Enabled=true;
 				
-				btnserveremailinof.Enabled =true;
+				btnserveremailinfo.Enabled =true;
 			}
 		}
 
@@ -752,7 +752,7 @@ namespace NorveNex
 				radbrowse.Checked=false;
 
 				btnCategoryDefine.Enabled=false;
-				btnserveremailinof.Enabled =true;
+				btnserveremailinfo.Enabled =true;
 			}
 			if(radbrowse.Checked&&radbrowse.Enabled)
 			{
@@ -764,7 +764,7 @@ namespace NorveNex
 
 				btnCategoryDefine.Enabled=true;
 				
-				btnserveremailinof.Enabled =false;
+				btnserveremailinfo.Enabled =false;
 			}
 
 		}

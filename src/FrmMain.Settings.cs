@@ -17,9 +17,9 @@ namespace NorveNex
 {
     public partial class FrmMain : Form
     {
-        private ExcelFile msExelFileSave = new ExcelFile();       
+        private ExcelFile msExcelFileSave = new ExcelFile();       
         private ExcelExport2007 excelExport2007 = new ExcelExport2007();
-        private MS_Access msAcess = new MS_Access();
+        private MS_Access msAccess = new MS_Access();
         private SqlDataBase sqlData = new SqlDataBase();
         private OdbcDatabase odbcdatabase = new OdbcDatabase();
         private SugarCRM sugar = new SugarCRM();
@@ -84,7 +84,7 @@ namespace NorveNex
         private Button btnCategoryDefine;
         private Button btnCategoryDefin;
         private Label label10;
-        private Button btnserveremailinof;
+        private Button btnserveremailinfo;
         private Label label9;
         private TextBox txtgooglekey;
         private CheckBox chkgoogle;
@@ -181,7 +181,7 @@ namespace NorveNex
         private CheckBox chkGender;
         private ComboBox cmbNationality;
         private ComboBox cmbFatherName;
-        private CheckBox chkFatherNmae;
+        private CheckBox chkFatherName;
         private ComboBox cmbMiddleName;
         private CheckBox chkMiddleName;
         private CheckBox chkDetailResume;
@@ -213,7 +213,7 @@ namespace NorveNex
         private ComboBox cmbExperience;
         private ComboBox cmbQualification;
         private ComboBox cmbSkills;
-        private GroupBox gbStopDublicate;
+        private GroupBox gbStopDuplicate;
         private ComboBox txtInsertType;
         private Label label20;
         private ComboBox txtindex;
@@ -317,7 +317,7 @@ namespace NorveNex
             }
             if (ConfigurationSettings.AppSettings["chkFatherName"].ToString() == "True")
             {
-                chkFatherNmae.Checked = true;
+                chkFatherName.Checked = true;
             }
             if (ConfigurationSettings.AppSettings["chkNationality"].ToString() == "True")
             {
@@ -463,10 +463,10 @@ namespace NorveNex
         {
             if (cmbOutPutOption.Text == "Ms Access")
             {
-                if (msAcess.SelectedTableNameChange)
+                if (msAccess.SelectedTableNameChange)
                 {
-                    fieldSetting(msAcess.dtResume);
-                    msAcess.SelectedTableNameChange = false;
+                    fieldSetting(msAccess.dtResume);
+                    msAccess.SelectedTableNameChange = false;
                 }
             }
             else if (cmbOutPutOption.Text == "Sql Database")
@@ -522,7 +522,7 @@ namespace NorveNex
             config.AppSettings.Settings["storagetype"].Value = "CSV File / XML Data";
             config.Save();
             ConfigurationManager.RefreshSection("appSettings");
-            msExelFileSave.setvalue();
+            msExcelFileSave.setvalue();
             ConfigurationManager.RefreshSection("appSettings");
             setvalue();
             setlatestconfig();

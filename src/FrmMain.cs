@@ -764,15 +764,15 @@ namespace NorveNex
             switch (selectedControl)
             {
                 case "Ms Access":
-                    msAcess.MSAcessCareateIndex(txtindex.Text);
+                    msAccess.MSAccessCreateIndex(txtindex.Text);
                     break;
 
                 case "Sql Database":
-                    sqlData.MSSQLCareateIndex(txtindex.Text);
+                    sqlData.MSSQLCreateIndex(txtindex.Text);
                     break;
 
                 case "ODBC":
-                    odbcdatabase.ODBCCareateIndex(txtindex.Text);
+                    odbcdatabase.ODBCCreateIndex(txtindex.Text);
                     break;
 
                 default:

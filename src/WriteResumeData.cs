@@ -22,7 +22,7 @@ namespace NorveNex
             return Insert(SqlClientFactory.Instance);
         }
 
-        public static bool saveMsAcess()
+        public static bool saveMsAccess()
         {
             return Insert(OleDbFactory.Instance);
         }

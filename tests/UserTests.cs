@@ -21,7 +21,7 @@ namespace NorveNex.Tests
             FrmMain form = Start();
 
             Assert.Equal("TalnoLin Resume Parser (Talnolin Standard) Stealth Mode", form.Text);
-            Assert.Contains(Field<ExcelFile>(form, "msExelFileSave"), Field<GroupBox>(form, "outboxBox").Controls.Cast<Control>());
+            Assert.Contains(Field<ExcelFile>(form, "msExcelFileSave"), Field<GroupBox>(form, "outboxBox").Controls.Cast<Control>());
             Assert.True(Field<GroupBox>(form, "groupBox9").Visible);
             Assert.Empty(Messages);
         }
@@ -38,7 +38,7 @@ namespace NorveNex.Tests
             SetControl(form, "chkmovres", "True");
             SetControl(form, "chkcatmove1", "True");
             SetControl(form, "txtfail", Temp);
-            SetControl(Field<ExcelFile>(form, "msExelFileSave"), "txtFileName", output);
+            SetControl(Field<ExcelFile>(form, "msExcelFileSave"), "txtFileName", output);
             Field<Button>(form, "btnsave").PerformClick();
 
             FrmMain next = Start();
@@ -48,7 +48,7 @@ namespace NorveNex.Tests
             Assert.True(Field<CheckBox>(next, "chkmovres").Checked);
             Assert.True(Field<RadioButton>(next, "chkcatmove1").Checked);
             Assert.Equal(Temp, Field<TextBox>(next, "txtfail").Text);
-            Assert.Equal(output, Field<TextBox>(Field<ExcelFile>(next, "msExelFileSave"), "txtFileName").Text);
+            Assert.Equal(output, Field<TextBox>(Field<ExcelFile>(next, "msExcelFileSave"), "txtFileName").Text);
         }
 
         [Fact]
@@ -170,7 +170,7 @@ namespace NorveNex.Tests
             FrmMain form = Start();
             SetControl(form, "rbtnpop", "True");
             OnDialog = dialog => TypeIntoNewRowAndSave(dialog, "ServerNoCount", "3");
-            Field<Button>(form, "btnserveremailinof").PerformClick();
+            Field<Button>(form, "btnserveremailinfo").PerformClick();
 
             DataSet saved = new DataSet();
             saved.ReadXml(Path.Combine(ExeDir, "MultiEmail.xml"));
@@ -181,12 +181,12 @@ namespace NorveNex.Tests
                 shown = ShownColumn(dialog, "ServerNoCount");
                 dialog.Close();
             };
-            Field<Button>(form, "btnserveremailinof").PerformClick();
+            Field<Button>(form, "btnserveremailinfo").PerformClick();
             Assert.Equal(new[] { "1", "2", "3" }, shown);
 
             File.Delete(Path.Combine(ExeDir, "MultiEmail.xml"));
             OnDialog = dialog => TypeIntoNewRowAndSave(dialog, "ServerNoCount", "1");
-            Field<Button>(form, "btnserveremailinof").PerformClick();
+            Field<Button>(form, "btnserveremailinfo").PerformClick();
             saved = new DataSet();
             saved.ReadXml(Path.Combine(ExeDir, "MultiEmail.xml"));
             Assert.Equal("1", saved.Tables[0].Rows.Cast<DataRow>().Single()["ServerNoCount"].ToString());

@@ -11,7 +11,7 @@ namespace Talnolincore
         {
         }
 
-        public void MSAcessCareateIndex(string key)
+        public void MSAccessCreateIndex(string key)
         {
             CreateIndex(key);
         }

@@ -11,7 +11,7 @@ namespace Talnolincore
         {
         }
 
-        public void ODBCCareateIndex(string key)
+        public void ODBCCreateIndex(string key)
         {
             CreateIndex(key);
         }

@@ -11,7 +11,7 @@ namespace Talnolincore
         {
         }
 
-        public void MSSQLCareateIndex(string key)
+        public void MSSQLCreateIndex(string key)
         {
             CreateIndex(key);
         }
